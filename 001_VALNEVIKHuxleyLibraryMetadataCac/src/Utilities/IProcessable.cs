@@ -1,0 +1,18 @@
+namespace VALNEVIK.Huxley.Library.MetadataCache.Utilities
+{
+    /// <summary>
+    /// THe interface for processable operations.
+    /// </summary>
+    public interface IProcessable
+    {
+        /// <summary>
+        /// Gets the number of items this operation represents.
+        /// </summary>
+        int ProcessCount { get; }
+
+        /// <summary>
+        /// Processes the operation.
+        /// </summary>
+        void Process();
+    }
+}

@@ -1,0 +1,162 @@
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations.Schema;
+using System.Linq.Expressions;
+using System.Text;
+
+namespace VALNEVIK.Huxley.DataAccessLayer.Expressions
+{
+    // QueryTranslator is a Visitor class, walks the expression tree and builds a SQL query string
+    public class QueryTranslator : ExpressionVisitor
+    {
+        private StringBuilder _sb;
+
+        public static string TranslateToSql(Expression e)
+        {
+            // Evaluator.PartialEval runs first, so only its output reaches the visitor.
+            return new QueryTranslator().Translate(Evaluator.PartialEval(e));
+        }
+
+        internal QueryTranslator() { }
+
+        internal string Translate(Expression expression)
+        {
+            // A fresh buffer per call lets one instance translate several expressions.
+            _sb = new StringBuilder();
+            Visit(expression);
+            return _sb.ToString();
+        }
+        
+        protected override Expression VisitUnary(UnaryExpression u)
+        {
+            switch (u.NodeType)
+            {
+                case ExpressionType.Not:
+                    // Writes NOT ahead of the operand, with no parentheses added.
+                    _sb.Append(" NOT ");
+                    Visit(u.Operand);
+                    break;
+                case ExpressionType.Convert:
+                case ExpressionType.ConvertChecked:
+                    // Casts such as enum or nullable conversions add nothing to the SQL; only the
+                    // operand is written.
+                    Visit(u.Operand);
+                    break;
+                default:
+                    throw new System.NotSupportedException(string.Format("The unary operator '{0}' is not supported", u.NodeType));
+            }
+            return u;
+        }
+        
+        protected override Expression VisitBinary(BinaryExpression b)
+        {
+            // Left operand, operator and right operand are written in that order with no grouping,
+            // so operators take SQL's own precedence.
+            Visit(b.Left);
+            switch (b.NodeType)
+            {
+                case ExpressionType.And:
+                // Bitwise and short-circuit forms both map to the same SQL keyword.
+                case ExpressionType.AndAlso:
+                    _sb.Append(" AND ");
+                    break;
+                case ExpressionType.Or:
+                case ExpressionType.OrElse:
+                    _sb.Append(" OR ");
+                    break;
+                case ExpressionType.Equal:
+                    _sb.Append(" = ");
+                    break;
+                case ExpressionType.NotEqual:
+                    _sb.Append(" <> ");
+                    break;
+                case ExpressionType.LessThan:
+                    _sb.Append(" < ");
+                    break;
+                case ExpressionType.LessThanOrEqual:
+                    _sb.Append(" <= ");
+                    break;
+                case ExpressionType.GreaterThan:
+                    _sb.Append(" > ");
+                    break;
+                case ExpressionType.GreaterThanOrEqual:
+                    _sb.Append(" >= ");
+                    break;
+                default:
+                    throw new System.NotSupportedException(string.Format("The binary operator '{0}' is not supported", b.NodeType));
+            }
+            Visit(b.Right);
+            return b;
+        }
+
+        protected override Expression VisitConstant(ConstantExpression c)
+        {
+            if (c.Value == null)
+            {
+                // A null constant is written as the literal NULL.
+                _sb.Append("NULL");
+            }
+            else
+            {
+                switch (System.Type.GetTypeCode(c.Value.GetType()))
+                {
+                    case System.TypeCode.Boolean:
+                        // Booleans become 1 or 0.
+                        _sb.Append(((bool)c.Value) == true ? 1 : 0);
+                        break;
+                    case System.TypeCode.String:
+                        _sb.Append("'");
+                        // Single quotes are doubled, so it's becomes 'it''s'.
+                        _sb.Append(c.Value.ToString().Replace("'", "''"));
+                        _sb.Append("'");
+                        break;
+                    case System.TypeCode.DateTime:
+                        _sb.Append("'");
+                        // Formatted with the invariant culture as MM/dd/yyyy, so the current
+                        // culture does not change the text.
+                        _sb.Append(string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:MM/dd/yyyy}", c.Value));
+                        _sb.Append("'");
+                        break;
+                    case System.TypeCode.Object:
+                        // Types without a primitive TypeCode, such as Guid or arrays, are
+                        // rejected.
+                        throw new System.NotSupportedException(string.Format("The constant for '{0}' is not supported", c.Value));
+                    default:
+                        _sb.Append(c.Value);
+                        break;
+                }
+            }
+            return c;
+        }
+
+        protected override Expression VisitMemberAccess(MemberExpression m)
+        {
+            // Only members reached from a lambda parameter or another member become columns;
+            // static members and members of constants throw.
+            if (m.Expression != null &&
+                (m.Expression.NodeType == ExpressionType.Parameter || m.Expression.NodeType == ExpressionType.MemberAccess))
+            {
+                IEnumerable<object> cas = m.Member.GetCustomAttributes(typeof(ColumnAttribute), true);
+                foreach (ColumnAttribute ca in cas)
+                {
+                    // A ColumnAttribute with a non-empty Name wins over the member name.
+                    if (ca.Name != null && ca.Name != string.Empty)
+                    {
+                        _sb.Append("\"");
+                        _sb.Append(ca.Name);
+                        _sb.Append("\"");
+
+                        return m;
+                    }
+                }
+                _sb.Append("\"");
+                // For a chain such as x.A.B, only the last member name, B, is written.
+                _sb.Append(m.Member.Name);
+                _sb.Append("\"");
+
+                return m;
+            }
+            throw new System.NotSupportedException(string.Format("The member '{0}' is not supported", m.Member.Name));
+        }
+    }
+
+}

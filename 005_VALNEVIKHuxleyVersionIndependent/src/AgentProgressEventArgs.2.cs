@@ -1,0 +1,4 @@
+namespace VALNEVIK.Huxley.VersionIndependent.Utilities
+{
+    public delegate void AgentProgressEventHandler(object sender, AgentProgressEventArgs e);
+}

@@ -1,0 +1,10 @@
+namespace VALNEVIK.Huxley.VersionIndependent.Utilities.Context
+{
+    public enum ExecutionContext
+    {
+        Unknown,
+        ClientProcess,
+        WindowsService,
+        CloudServer,
+    }
+}

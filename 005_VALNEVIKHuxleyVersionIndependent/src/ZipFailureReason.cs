@@ -1,0 +1,10 @@
+namespace VALNEVIK.Huxley.VersionIndependent.Utilities
+{
+    public enum ZipFailureReason
+    {
+        Unknown,
+        FileCorrupt,
+        IncorrectPassword,
+        PasswordRequired
+    }
+}

@@ -1,0 +1,74 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Linq.Expressions;
+
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Query.Expressions;
+
+namespace VALNEVIK.Huxley.Utilities.Context
+{
+    /// <summary>
+    /// Server-side SQL functions for LINQ queries. The C# bodies only throw, so calls work only
+    /// inside queries EF Core translates, never on in-memory data.
+    /// </summary>
+    public static class DbFunctions
+    {
+        /// <summary>
+        /// An empty schema makes the call emit as plain ROUND, with no schema prefix.
+        /// </summary>
+        [DbFunction("ROUND", Schema = "")]
+        public static decimal Round(decimal value, int precision)
+        {
+            throw new NotImplementedException();
+        }
+
+        public static decimal ConvertToDecimal(double value, int precision, int scale)
+        {
+            throw new NotImplementedException();
+        }
+
+        [DbFunction("CHARINDEX", Schema = "")]
+        public static int CharIndex(string expressionToFind, string expressionToSearch)
+        {
+            throw new NotImplementedException();
+        }
+
+        /// <summary>
+        /// The lambda arguments are placeholders used only to pick the method. ConvertToDecimal is
+        /// found by its name string, so renaming it breaks registration.
+        /// </summary>
+        public static ModelBuilder RegisterDbFunctions(this ModelBuilder modelBuilder)
+        {
+            modelBuilder.HasDbFunction(() => Round(0m, 0));
+
+            modelBuilder.HasDbFunction(typeof(DbFunctions).GetMethod("ConvertToDecimal"))
+                        .HasTranslation(args => ConvertToDecimalTranslator(args));
+
+            modelBuilder.HasDbFunction(() => CharIndex("", ""));
+
+            return modelBuilder;
+        }
+
+        /// <summary>
+        /// Precision and scale must be constants in the query, since both are cast to
+        /// ConstantExpression. Example: ConvertToDecimal(x, 18, 2) becomes CONVERT(DECIMAL(18, 2),
+        /// x).
+        /// </summary>
+        private static Expression ConvertToDecimalTranslator(IReadOnlyCollection<Expression> args)
+        {
+            var arguments = args.ToList();
+            // Reference https://docs.microsoft.com/en-us/dotnet/api/microsoft.entityframeworkcore.query.expressions.sqlfunctionexpression.-ctor#Microsoft_EntityFrameworkCore_Query_Expressions_SqlFunctionExpression__ctor_
+            // Need to re-order args. Syntax is CONVERT(numeric(precision, scale), value)
+            // Pass constants through directly
+            return new SqlFunctionExpression(
+                "CONVERT",
+                typeof(decimal),
+                new Expression[]
+                    {
+                        new SqlFragmentExpression($"DECIMAL({((ConstantExpression)arguments[1]).Value}, {((ConstantExpression)arguments[2]).Value})"),
+                        arguments[0]
+                    });
+        }
+    }
+}

@@ -1,0 +1,18 @@
+namespace VALNEVIK.Huxley.API.Core
+{
+	/// <summary>
+	/// Enumeration of database types that VALNEVIK Huxley can connect to.
+	/// </summary>
+	public enum DatabaseType
+	{
+		/// <summary>
+		/// Microsoft SQL Server
+		/// </summary>
+		SqlServer=0,
+
+		/// <summary>
+		/// Microsoft SQL CE
+		/// </summary>
+		SqlCe = 1
+	}
+}

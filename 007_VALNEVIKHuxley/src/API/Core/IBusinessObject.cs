@@ -1,0 +1,14 @@
+namespace VALNEVIK.Huxley.API.Core
+{
+	/// <summary>
+	/// All BOs must implement this interface to guarantee they exhibit
+	/// requisite data binding behaviour.
+	/// </summary>
+	public interface IBusinessObject: IDomainObject
+	{
+		/// <summary>
+		/// True until the object has been persisted.
+		/// </summary>
+		bool IsNew { get; }
+	}
+}

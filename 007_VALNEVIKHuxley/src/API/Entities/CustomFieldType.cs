@@ -1,0 +1,18 @@
+namespace VALNEVIK.Huxley.API.Entities
+{
+    /// <summary>
+    /// This provides enumerated values for custom field types.
+    /// </summary>
+    public enum CustomFieldType
+    {
+        /// <summary>
+        /// Values from 1 match CustomListType one to one.
+        /// </summary>
+        Unknown = 0,
+        Item = 1,
+        Customer = 2,
+        Supplier = 3,
+        Employee = 4,
+        Personal = 5
+    }
+}

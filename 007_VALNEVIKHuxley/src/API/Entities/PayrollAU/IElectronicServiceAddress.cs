@@ -1,0 +1,7 @@
+namespace VALNEVIK.Huxley.API.Entities.PayrollAU
+{
+    public interface IElectronicServiceAddress
+    {
+        string Alias { get; set; }
+    }
+}

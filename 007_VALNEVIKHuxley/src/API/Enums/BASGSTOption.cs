@@ -1,0 +1,14 @@
+namespace VALNEVIK.Huxley.API.Enums
+{
+    public enum BASGSTOption
+    {
+        /// <summary>
+        /// Option1 is 0 and therefore the default.
+        /// </summary>
+        Option1,
+
+        Option2,
+
+        Option3
+    }
+}

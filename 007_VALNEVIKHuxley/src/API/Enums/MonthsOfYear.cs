@@ -1,0 +1,21 @@
+namespace VALNEVIK.Huxley.API.Enums
+{
+    /// <summary>
+    /// Numbered 1 to 12 to match calendar month numbers, so there is no zero member.
+    /// </summary>
+    public enum MonthsOfYear
+    {
+        January = 1,
+        February = 2,
+        March = 3,
+        April = 4,
+        May = 5,
+        June = 6,
+        July = 7,
+        August = 8,
+        September = 9,
+        October = 10,
+        November = 11,
+        December = 12,
+    }
+}

@@ -1,0 +1,11 @@
+namespace VALNEVIK.Huxley.API.Enums
+{
+    /// <summary>
+    /// Values are fixed at 0 and 1; append new members rather than insert.
+    /// </summary>
+    public enum ServiceRegistrationForService
+    {
+        LiveSuperServiceRegisterStatus=0,
+        SuperServiceAvailabilityStatus=1
+    }
+}

@@ -1,0 +1,16 @@
+namespace VALNEVIK.Huxley.API.MSuper
+{
+    using VALNEVIK.Huxley.API.Util;
+
+    /// <summary>
+    /// Token, code and status for one bank account verification.
+    /// </summary>
+    public interface IVerifyBankAccount
+    {
+        string Token { get; set; }
+        
+        string Code { get; set; }
+
+        VerifyBankAccountStatus Status { get; set; }
+    }
+}

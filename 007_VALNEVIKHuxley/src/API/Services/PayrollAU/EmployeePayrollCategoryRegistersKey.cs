@@ -1,0 +1,45 @@
+using System;
+using VALNEVIK.Huxley.API.Entities.PayrollAU;
+
+namespace VALNEVIK.Huxley.API.Services.PayrollAU
+{
+	/// <summary>
+	/// Key for one employee's register of one payroll category in one year. All four fields must
+	/// match for equality. The same category id under two category types gives different keys.
+	/// </summary>
+	[Serializable]
+	public class EmployeePayrollCategoryRegistersKey : IEquatable<EmployeePayrollCategoryRegistersKey>
+	{
+		// ReSharper disable InconsistentNaming
+		private readonly int _year;
+		private readonly int _employeePayrollDetailsId;
+		private readonly int _payrollCategoryId;
+		private readonly PayrollCategoryType _payrollCategoryType;
+		// ReSharper restore InconsistentNaming
+
+		public EmployeePayrollCategoryRegistersKey(int year, int employeePayrollDetailsId, int payrollCategoryId, PayrollCategoryType payrollCategoryType)
+		{
+			_year = year;
+			_employeePayrollDetailsId = employeePayrollDetailsId;
+			_payrollCategoryId = payrollCategoryId;
+			_payrollCategoryType = payrollCategoryType;
+		}
+
+		public int Year => _year;
+
+		public int EmployeePayrollDetailsId => _employeePayrollDetailsId;
+
+		public int PayrollCategoryId => _payrollCategoryId;
+
+		public PayrollCategoryType PayrollCategoryType => _payrollCategoryType;
+
+		public bool Equals(EmployeePayrollCategoryRegistersKey other)
+		{
+			return
+				Year == other.Year &&
+					EmployeePayrollDetailsId == other.EmployeePayrollDetailsId &&
+						PayrollCategoryId == other.PayrollCategoryId &&
+							PayrollCategoryType == other.PayrollCategoryType;
+		}
+	}
+}

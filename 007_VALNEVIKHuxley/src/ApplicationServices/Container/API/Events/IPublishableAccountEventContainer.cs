@@ -1,0 +1,16 @@
+using System.Collections.Generic;
+
+using VALNEVIK.Huxley.API.Core;
+using VALNEVIK.Huxley.API.Enums;
+using VALNEVIK.Huxley.API.FrameworkServices.Events.API;
+
+namespace VALNEVIK.Huxley.ApplicationServices.Container.API.Events
+{
+    /// <summary>
+    /// Event container that also carries the ids of the affected accounts.
+    /// </summary>
+    public interface IPublishableAccountEventContainer : IPublishableContainer
+    {
+        IEnumerable<int> AccountIdList { get; }
+    }
+}

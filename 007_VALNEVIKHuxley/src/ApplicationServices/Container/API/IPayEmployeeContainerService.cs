@@ -1,0 +1,19 @@
+using System.ServiceModel;
+using VALNEVIK.Huxley.API.Core;
+using VALNEVIK.Huxley.API.DTO;
+using VALNEVIK.Huxley.API.Enums.Payroll;
+using VALNEVIK.Huxley.API.Enums.Payroll.WMI;
+using VALNEVIK.Huxley.HoneyBee.API.Services;
+
+namespace VALNEVIK.Huxley.ApplicationServices.Container.API
+{
+    // ReSharper disable once InconsistentNaming
+    public interface IPayEmployeeContainerService : IObjectContainerBusinessService<IPayEmployeeContainer>, IObjectContainerBusinessEventService<IPayEmployeeContainer>
+    {
+        /// <summary>
+        /// The auth token is passed with each call rather than stored by the service.
+        /// </summary>
+        [OperationContract(Name = "GetStpPayRunStatus(int,string)")]
+        StpPayRunStatus GetStpPayRunStatus(int employeePaymentEventId, string authToken);
+    }
+}

@@ -1,0 +1,37 @@
+namespace VALNEVIK.Huxley.Presentation.API.Reporting.Forms.Invoices.Item
+{
+    using VALNEVIK.Huxley.Presentation.API.PresentationEntities;
+    using VALNEVIK.Huxley.Presentation.API.Reporting.Forms.Invoices.Base;
+
+    /// <summary>
+    /// Represents a Huxley architecture Presentation Form Service Invoice Line form.
+    /// </summary>
+    /// <seealso cref="IFrmInvoiceLineBase" />
+    /// <seealso cref="ILookupKey"/>
+    public interface IFrmServiceInvoiceLines : IFrmTaxInvoiceLineBase
+    {
+        /// <summary>
+        /// Gets job description.
+        /// </summary>
+        /// <value>
+        /// .
+        /// </value>
+        string JobDescription { get; }
+
+        /// <summary>
+        /// Gets job name.
+        /// </summary>
+        /// <value>
+        /// .
+        /// </value>
+        string JobName { get; }
+
+        /// <summary>
+        /// Gets job code.
+        /// </summary>
+        /// <value>
+        /// .
+        /// </value>
+        string JobNumber { get; }
+    }
+}

@@ -1,0 +1,23 @@
+namespace VALNEVIK.Huxley.Presentation.API.Reporting.Reports.Accounts.Jobs
+{
+    #region Using Directives
+
+
+    using VALNEVIK.Huxley.Presentation.API.Managers;
+
+    #endregion
+
+    /// <summary>
+    /// Job budget row per account, combining the job identity with history data.
+    /// </summary>
+    public interface IRptJobsBudgetHistory : IRptJobs, IRptHistory
+    {
+        string AccountNumber { get; }
+
+        string AccountName { get; }
+
+        decimal OpeningBalance { get; }
+
+        decimal Budget { get; }
+    }
+}

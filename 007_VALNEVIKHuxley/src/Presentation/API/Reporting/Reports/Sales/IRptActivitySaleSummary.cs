@@ -1,0 +1,130 @@
+using System;
+using System.Runtime.Serialization;
+
+using VALNEVIK.Huxley.API.Core;
+using VALNEVIK.Huxley.Presentation.API.PresentationEntities;
+using VALNEVIK.Huxley.Presentation.API.Reporting.Reports.Accounts;
+using VALNEVIK.Huxley.Presentation.API.Reporting.Reports.Cards;
+using VALNEVIK.Huxley.Presentation.API.Reporting.Reports.Common;
+using VALNEVIK.Huxley.Presentation.API.Reporting.Reports.Purchases;
+using VALNEVIK.Huxley.Presentation.API.WCFServices.Attributes;
+
+namespace VALNEVIK.Huxley.Presentation.API.Reporting.Reports.Sales
+{
+    /// <summary>
+    /// Summary row of an activity sale, with amounts carried as IAmount.
+    /// </summary>
+    public interface IRptActivitySaleSummary : ILookupKey, IEntity
+    {
+        [DataMember]
+        int RecordId { get; }
+
+        [DataMember]
+        string EventId { get; }
+
+        [DataMember]
+        string CustomerPONo { get; }
+
+        [DataMember]
+        DateTime DateOccurred { get; }
+
+        [DataMember]
+        DateTime? DatePromised { get; }
+        
+        [DataMember, UsesMultiCurrencyDatabaseContext]
+        IAmount SaleAmount { get; }
+        
+        [DataMember, UsesMultiCurrencyDatabaseContext]
+        IAmount TotalAmount { get; }
+        
+        [DataMember, UsesMultiCurrencyDatabaseContext]
+        IAmount AppliedAmount { get; }
+        
+        [DataMember, UsesMultiCurrencyDatabaseContext]
+        IAmount BalanceDue { get; }
+
+        [DataMember]
+        decimal Quantity { get; }
+
+        [DataMember]
+        IAmount Amount { get; }
+
+        [DataMember]
+        int? CategoryId { get; }
+
+        [DataMember]
+        IRptCategorySummary Category { get; }
+
+        [DataMember]
+        int? SalePersonId { get; }
+
+        [DataMember]
+        IRptCardSummary SalePerson { get; }
+
+        [DataMember]
+        int? ActivityId { get; }
+
+        [DataMember]
+        IRptActivity Activity { get; }
+
+        [DataMember]
+        int? CustomerId { get; }
+
+        [DataMember]
+        IRptCardSummary Customer { get; }
+
+        [DataMember]
+        int? ShippingMethodId { get; }
+
+        [DataMember]
+        IRptShippingMethod ShippingMethod { get; }
+
+        [DataMember]
+        int? ReferralSourceId { get; }
+
+        [DataMember]
+        IRptReferralSource ReferralSource { get; }
+
+        /// <summary>
+        /// Status and Type use the enums below, whose numeric values are serialized.
+        /// </summary>
+        [DataMember]
+        SaleReportStatus Status { get; }
+
+        [DataMember]
+        SaleReportType Type { get; }
+    }
+
+    /// <summary>
+    /// Numeric values are serialized and must not be renumbered; 4 is not used.
+    /// </summary>
+    public enum SaleReportType
+    {
+        None = 0,
+        Service = 1,
+        Item = 2,
+        Professional = 3,
+        Miscellaneous = 5,
+        Historical = 6
+    }
+
+    /// <summary>
+    /// Used to identify the different types of sales.
+    /// </summary>
+    public enum SaleReportStatus
+    {
+        /// <summary>
+        /// AllInvoices and AllOrders are filter values spanning several statuses.
+        /// </summary>
+        None = 0,
+        CloseInvoice = 1,
+        CreditInvoice = 2,
+        OpenInvoice = 3,        
+        AllInvoices = 4,
+        CloseOrder = 5,
+        OpenOrder = 6,
+        AllOrders = 7,        
+        CashSale = 8,
+        Quote = 9
+    }
+}

@@ -1,0 +1,59 @@
+using System;
+using System.Runtime.Serialization;
+
+using VALNEVIK.Huxley.API.Core;
+using VALNEVIK.Huxley.Presentation.API.PresentationEntities;
+using VALNEVIK.Huxley.Presentation.API.Reporting.Reports.Cards;
+using VALNEVIK.Huxley.Presentation.API.Reporting.Reports.Common;
+using VALNEVIK.Huxley.Presentation.API.WCFServices.Attributes;
+
+namespace VALNEVIK.Huxley.Presentation.API.Reporting.Reports.Sales
+{
+    /// <summary>
+    /// Row of the customer ledger, one per transaction for a card.
+    /// </summary>
+    public interface IRptCustomerLedger : ILookupKey, IEntity
+    {
+        [DataMember]
+        IRptCardSummary Card { get; }
+
+        [DataMember]
+        DateTime DateOccurred { get; }
+
+        [DataMember]
+        string Source { get; }
+
+        [DataMember]
+        string InvoiceNo { get; }
+
+        [DataMember]
+        string Memo { get; }
+
+        /// <summary>
+        /// Amounts are settable so a running balance can be computed across rows after loading.
+        /// </summary>
+        [DataMember]
+        decimal DebitAmount { get; set; }
+
+        [DataMember]
+        decimal CreditAmount { get; set; }
+
+        [DataMember]
+        decimal TransactionAmount { get; set; }
+
+        [DataMember]
+        decimal Balance { get; set; }
+
+        [DataMember]
+        decimal CardOpeningBalance { get; set; }
+
+        [DataMember]
+        decimal SaleAmount { get; set; }
+
+        [DataMember]
+        bool IsHistoricalSale { get; set; }
+
+        [DataMember, UsesMultiCurrencyDatabaseContext]
+        IRptCurrency Currency { get; }
+    }
+}

@@ -1,0 +1,12 @@
+namespace VALNEVIK.Huxley.UI.API.Enums
+{
+	/// <summary>
+	/// Unknown is the default value.
+	/// </summary>
+	public enum SaleInvoiceActionParameter
+	{
+		Unknown,
+		UseRecurring,
+		EditTemplate
+	}
+}

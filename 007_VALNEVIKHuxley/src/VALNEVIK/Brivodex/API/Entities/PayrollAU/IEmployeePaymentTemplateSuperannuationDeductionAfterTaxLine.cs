@@ -1,0 +1,14 @@
+using VALNEVIK.Brivodex.API.Core;
+using System;
+
+namespace VALNEVIK.Brivodex.API.Entities.PayrollAU
+{
+	/// <summary>
+	/// Template line for a superannuation deduction taken after tax; it must reference a category
+	/// of that kind.
+	/// </summary>
+	public interface IEmployeePaymentTemplateSuperannuationDeductionAfterTaxLine : IEmployeePaymentTemplateFinancialLine, IEmployeePaymentTemplateLineBase, IBusinessObject, IDomainObject, IEquatable<IDomainObject>, INotifyObjectPropertyChanged, IEntity, IRowVersion
+	{
+		int SuperannuationDeductionAfterTaxPayrollCategoryId { get; set; }
+	}
+}

@@ -1,0 +1,33 @@
+using VALNEVIK.Brivodex.API.Core;
+using VALNEVIK.Brivodex.API.Enums;
+using VALNEVIK.Brivodex.API.Services.PayrollAU;
+using VALNEVIK.Brivodex.API.ValueObjects;
+using System;
+using System.Collections.Generic;
+
+namespace VALNEVIK.Brivodex.API.Entities.PayrollAU
+{
+    /// <summary>
+    /// Per-employee, per-category registers for one year, keyed through the periodic value key.
+    /// </summary>
+    public interface IEmployeePayrollCategoryRegisters : IPeriodicValue<EmployeePayrollCategoryRegistersKey>, IAggregateRoot, IBusinessObject, IDomainObject, IEquatable<IDomainObject>, INotifyObjectPropertyChanged, IEntity, IRowVersion
+    {
+        int EmployeePayrollDetailsId { get; }
+        int PayrollCategoryId { get; }
+        PayrollCategoryType PayrollCategoryType { get; }
+        /// <summary>
+        /// With the employee details id and the category id, this fixes which register set is
+        /// meant.
+        /// </summary>
+        int Year { get; }
+        IEnumerable<IDecimalRegister> Registers { get; }
+        /// <summary>
+        /// Returns the register for a single month of the Year above.
+        /// </summary>
+        IDecimalRegister MonthlyValue(MonthsOfYear month);
+        /// <summary>
+        /// Nullable, so a register set need not carry a wage type.
+        /// </summary>
+        int? WageType { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+using VALNEVIK.Brivodex.API.Core;
+using System;
+
+namespace VALNEVIK.Brivodex.API.Entities.PayrollAU
+{
+	/// <summary>
+	/// Payroll details deduction line; unlike the user-defined kind it exposes no settable Amount.
+	/// </summary>
+	public interface IEmployeePayrollDetailsDeductionLine : IEmployeePayrollDetailsFinancialLine, IEmployeePayrollDetailsLineBase, IBusinessObject, IDomainObject, IEquatable<IDomainObject>, INotifyObjectPropertyChanged, IEntity, IRowVersion
+	{
+		int DeductionPayrollCategoryId { get; set; }
+	}
+}

@@ -1,0 +1,14 @@
+using VALNEVIK.Brivodex.API.Core;
+using System;
+
+namespace VALNEVIK.Brivodex.API.Entities.PayrollAU
+{
+	/// <summary>
+	/// Entitlement line with no job or amount members, since it does not derive from the financial
+	/// line.
+	/// </summary>
+	public interface IEmployeePayrollDetailsEntitlementLine : IEmployeePayrollDetailsLineBase, IBusinessObject, IDomainObject, IEquatable<IDomainObject>, INotifyObjectPropertyChanged, IEntity, IRowVersion
+	{
+		int EntitlementPayrollCategoryId { get; set; }
+	}
+}

@@ -1,0 +1,16 @@
+using VALNEVIK.Brivodex.API.Core;
+using System;
+
+namespace VALNEVIK.Brivodex.API.Entities.PayrollAU
+{
+	/// <summary>
+	/// Base for payroll details lines that can be allocated to a job.
+	/// </summary>
+	public interface IEmployeePayrollDetailsFinancialLine : IEmployeePayrollDetailsLineBase, IBusinessObject, IDomainObject, IEquatable<IDomainObject>, INotifyObjectPropertyChanged, IEntity, IRowVersion
+	{
+		/// <summary>
+		/// Null means the line is not allocated to any job.
+		/// </summary>
+		int? JobId { get; set; }
+	}
+}

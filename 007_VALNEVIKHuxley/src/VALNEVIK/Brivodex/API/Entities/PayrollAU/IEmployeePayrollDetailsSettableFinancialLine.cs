@@ -1,0 +1,13 @@
+using VALNEVIK.Brivodex.API.Core;
+using System;
+
+namespace VALNEVIK.Brivodex.API.Entities.PayrollAU
+{
+	/// <summary>
+	/// Adds a writable Amount to a financial line; lines that lack it expose no amount here.
+	/// </summary>
+	public interface IEmployeePayrollDetailsSettableFinancialLine : IEmployeePayrollDetailsFinancialLine, IEmployeePayrollDetailsLineBase, IBusinessObject, IDomainObject, IEquatable<IDomainObject>, INotifyObjectPropertyChanged, IEntity, IRowVersion
+	{
+		decimal Amount { get; set; }
+	}
+}

@@ -1,0 +1,14 @@
+using VALNEVIK.Brivodex.API.Core;
+using System;
+
+namespace VALNEVIK.Brivodex.API.Entities.PayrollAU
+{
+	/// <summary>
+	/// User-defined entitlement line that records hours and no money amount.
+	/// </summary>
+	public interface IEmployeePayrollDetailsUserDefinedEntitlementLine : IEmployeePayrollDetailsLineBase, IBusinessObject, IDomainObject, IEquatable<IDomainObject>, INotifyObjectPropertyChanged, IEntity, IRowVersion
+	{
+		decimal Hours { get; set; }
+		int EntitlementPayrollCategoryId { get; set; }
+	}
+}

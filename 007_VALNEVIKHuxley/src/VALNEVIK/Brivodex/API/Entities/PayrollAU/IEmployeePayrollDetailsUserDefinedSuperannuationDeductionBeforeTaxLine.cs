@@ -1,0 +1,13 @@
+using VALNEVIK.Brivodex.API.Core;
+using System;
+
+namespace VALNEVIK.Brivodex.API.Entities.PayrollAU
+{
+	/// <summary>
+	/// User-defined before-tax superannuation deduction line with a settable Amount.
+	/// </summary>
+	public interface IEmployeePayrollDetailsUserDefinedSuperannuationDeductionBeforeTaxLine : IEmployeePayrollDetailsSettableFinancialLine, IEmployeePayrollDetailsFinancialLine, IEmployeePayrollDetailsLineBase, IBusinessObject, IDomainObject, IEquatable<IDomainObject>, INotifyObjectPropertyChanged, IEntity, IRowVersion
+	{
+		int SuperannuationDeductionBeforeTaxPayrollCategoryId { get; set; }
+	}
+}

@@ -1,0 +1,13 @@
+using VALNEVIK.Brivodex.API.Core;
+using System;
+
+namespace VALNEVIK.Brivodex.API.Entities.PayrollAU
+{
+    /// <summary>
+    /// Employee payment summary field that adds an editable description.
+    /// </summary>
+    public interface INameableEmployeePaymentSummaryField : IReportableEmployeePaymentSummaryField, IBusinessObject, IDomainObject, IEquatable<IDomainObject>, INotifyObjectPropertyChanged, IEntity, IRowVersion
+    {
+        string Description { get; set; }
+    }
+}

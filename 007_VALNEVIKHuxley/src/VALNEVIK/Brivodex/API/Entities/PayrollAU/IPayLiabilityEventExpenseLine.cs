@@ -1,0 +1,14 @@
+using VALNEVIK.Brivodex.API.Core;
+using VALNEVIK.Brivodex.API.Entities.Lines;
+using System;
+
+namespace VALNEVIK.Brivodex.API.Entities.PayrollAU
+{
+	/// <summary>
+	/// Liability line that pays an expense category.
+	/// </summary>
+	public interface IPayLiabilityEventExpenseLine : IPayLiabilityEventLineBase, IBusinessEventLine, IBusinessObjectLine, IBusinessObject, IDomainObject, IEquatable<IDomainObject>, INotifyObjectPropertyChanged, IEntity, IRowVersion
+	{
+		int ExpensePayrollCategoryId { get; set; }
+	}
+}

@@ -1,0 +1,14 @@
+using VALNEVIK.Brivodex.API.Core;
+using VALNEVIK.Brivodex.API.Entities.Lines;
+using System;
+
+namespace VALNEVIK.Brivodex.API.Entities.PayrollAU
+{
+	/// <summary>
+	/// Liability line that pays an after-tax superannuation deduction.
+	/// </summary>
+	public interface IPayLiabilityEventSuperannuationDeductionAfterTaxLine : IPayLiabilityEventLineBase, IBusinessEventLine, IBusinessObjectLine, IBusinessObject, IDomainObject, IEquatable<IDomainObject>, INotifyObjectPropertyChanged, IEntity, IRowVersion
+	{
+		int SuperannuationDeductionAfterTaxPayrollCategoryId { get; set; }
+	}
+}

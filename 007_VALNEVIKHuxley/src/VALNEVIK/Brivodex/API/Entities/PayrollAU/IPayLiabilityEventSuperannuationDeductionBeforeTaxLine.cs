@@ -1,0 +1,14 @@
+using VALNEVIK.Brivodex.API.Core;
+using VALNEVIK.Brivodex.API.Entities.Lines;
+using System;
+
+namespace VALNEVIK.Brivodex.API.Entities.PayrollAU
+{
+	/// <summary>
+	/// Liability line that pays a before-tax superannuation deduction.
+	/// </summary>
+	public interface IPayLiabilityEventSuperannuationDeductionBeforeTaxLine : IPayLiabilityEventLineBase, IBusinessEventLine, IBusinessObjectLine, IBusinessObject, IDomainObject, IEquatable<IDomainObject>, INotifyObjectPropertyChanged, IEntity, IRowVersion
+	{
+		int SuperannuationDeductionBeforeTaxPayrollCategoryId { get; set; }
+	}
+}

@@ -1,0 +1,14 @@
+using VALNEVIK.Brivodex.API.Core;
+using VALNEVIK.Brivodex.API.Entities.Lines;
+using System;
+
+namespace VALNEVIK.Brivodex.API.Entities.PayrollAU
+{
+	/// <summary>
+	/// Liability line that pays a tax category.
+	/// </summary>
+	public interface IPayLiabilityEventTaxLine : IPayLiabilityEventLineBase, IBusinessEventLine, IBusinessObjectLine, IBusinessObject, IDomainObject, IEquatable<IDomainObject>, INotifyObjectPropertyChanged, IEntity, IRowVersion
+	{
+		int TaxPayrollCategoryId { get; set; }
+	}
+}

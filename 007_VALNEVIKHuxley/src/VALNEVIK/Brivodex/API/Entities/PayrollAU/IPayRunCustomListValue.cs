@@ -1,0 +1,13 @@
+using VALNEVIK.Brivodex.API.Core;
+using System;
+
+namespace VALNEVIK.Brivodex.API.Entities.PayrollAU
+{
+    /// <summary>
+    /// Links a pay run to one custom list value.
+    /// </summary>
+    public interface IPayRunCustomListValue : IBusinessObject, IDomainObject, IEquatable<IDomainObject>, INotifyObjectPropertyChanged, IEntity, IRowVersion
+    {
+	        int CustomListValueId { get; set; }
+    }
+}

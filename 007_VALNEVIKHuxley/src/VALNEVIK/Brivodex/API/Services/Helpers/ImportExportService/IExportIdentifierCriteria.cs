@@ -1,0 +1,14 @@
+using System;
+
+namespace VALNEVIK.Brivodex.API.Services.Helpers.ImportExportService
+{
+    public interface IExportIdentifierCriteria : IExportCriteria
+    {
+        DateTime? FromDate { get; set; }
+
+        DateTime? ToDate { get; set; }
+
+        string Identifiers { get; set; }
+
+    }
+}

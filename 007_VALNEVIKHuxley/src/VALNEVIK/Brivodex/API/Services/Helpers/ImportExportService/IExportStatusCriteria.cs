@@ -1,0 +1,18 @@
+using System;
+using VALNEVIK.Brivodex.API.Core;
+
+namespace VALNEVIK.Brivodex.API.Services.Helpers.ImportExportService
+{
+    public interface IExportStatusCriteria : IExportCriteria
+    {
+        DateTime? FromDate { get; set; }
+
+        DateTime? ToDate { get; set; }
+
+        ExportSaleRegisterType SaleStatus { get; set; }
+
+        ExportPurchaseRegisterType PurchaseStatus { get; set; }
+
+        string Identifiers { get; set; }
+    }
+}

@@ -1,0 +1,59 @@
+using VALNEVIK.Huxley.API.Core;
+using System.Runtime.Serialization;
+
+namespace VALNEVIK
+{
+  namespace Huxley
+  {
+    namespace API
+    {
+      namespace Entities
+      {
+        namespace Lines
+        {
+          /// <summary>
+          /// Represents an item line template of a sale quote.
+          /// </summary>
+          public interface ISaleQuoteItemLineTemplate : ISaleQuoteFinancialLineTemplate
+          {
+            /// <summary>
+            /// Gets or sets the number of units that is to be used on sale quotes created from this template.
+            /// </summary>
+            /// <value><see cref="decimal"/></value>
+            [DataMember]
+            decimal UnitCount { get; set; }
+            
+            /// <summary>
+            /// Gets the unit amount that is to be used on sale quotes created from this template.
+            /// </summary>
+            /// <value><see cref="IAmount"/></value>
+            [DataMember]
+            IMutableAmount UnitAmount { get; }
+            
+            /// <summary>
+            /// Gets or sets the percentage discount that is to be used on sale quotes created from this template.
+            /// </summary>
+            /// <value><see cref="decimal"/></value>
+            [DataMember]
+            decimal PercentDiscount { get; set; }
+            
+            /// <summary>
+            /// Gets or sets the item ID that is to be used on sale quotes created from this template.
+            /// </summary>
+            /// <value><see cref="int"/></value>
+            /// <remarks>An item line cannot have an account associated with it.</remarks>
+            [DataMember]
+            int? ItemId { get; set; }
+            
+            /// <summary>
+            /// Gets or sets the unit of measure that is to be used on sale quotes created from this template.
+            /// </summary>
+            /// <value><see cref="string"/></value>
+            [DataMember]
+            string UnitOfMeasure { get; set; }
+          }
+        }
+      }
+    }
+  }
+}
