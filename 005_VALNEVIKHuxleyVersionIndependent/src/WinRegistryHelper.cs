@@ -15,7 +15,7 @@ namespace VALNEVIK.Huxley.VersionIndependent.Utilities
         private readonly IRegistryKeyWrapper _localMachineRegistryKeyWrapper;
         private readonly IRegistryKeyWrapper _currentUserRegistryKeyWrapper;
 
-        public WinRegistryHelper() : this(new RegistryKeyWrapper(Registry.LocalMachine), new RegistryKeyWrapper(Registry.CurrentUser))
+        public WinRegistryHelper() : this(new RegistryKeyWrapper(Microsoft.Win32.Registry.LocalMachine), new RegistryKeyWrapper(Microsoft.Win32.Registry.CurrentUser))
         {
         }
 

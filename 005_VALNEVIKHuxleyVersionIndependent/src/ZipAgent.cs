@@ -246,7 +246,7 @@ namespace VALNEVIK.Huxley.VersionIndependent.Utilities
                     if (zip.Entries.Count > 0)
                     {
                         // Only the first entry is inspected. An empty archive reports false.
-                        retVal = zip.Entries[0].Encryption != EncryptionAlgorithm.None;
+                        retVal = zip.Entries.First().Encryption != EncryptionAlgorithm.None;
                     }
                 }
             }

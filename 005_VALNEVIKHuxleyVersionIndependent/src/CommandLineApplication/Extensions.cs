@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 
 namespace VALNEVIK.Huxley.VersionIndependent.Utilities.CommandLineApplication
@@ -9,6 +10,12 @@ namespace VALNEVIK.Huxley.VersionIndependent.Utilities.CommandLineApplication
         {
             // Returns null when the attribute is absent; throws if it is applied more than once.
             return (TAttribute)Attribute.GetCustomAttribute(@this, typeof(TAttribute));
+        }
+
+        public static TAttribute GetFirstCustomAttribute<TAttribute>(this MemberInfo @this, bool inherit) where TAttribute : Attribute
+        {
+            // Null when the member has no such attribute.
+            return @this.GetCustomAttributes(typeof(TAttribute), inherit).OfType<TAttribute>().FirstOrDefault();
         }
     }
 }

@@ -135,7 +135,7 @@ namespace VALNEVIK.Huxley.VersionIndependent.Utilities.Logging
         {
             // None suppresses every message; all other levels are written only while a debugger is
             // attached and logging.
-            return level != LogLevel.None && Debugger.IsLogging();
+            return level != LogLevel.Off && Debugger.IsLogging();
         }
     }
 }

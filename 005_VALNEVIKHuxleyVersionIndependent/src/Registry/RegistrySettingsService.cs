@@ -6,7 +6,7 @@ namespace VALNEVIK.Huxley.VersionIndependent.Utilities.Registry
 {
     public class RegistrySettingsService : IRegistrySettingsService
     {
-        public RegistrySettingsService(ILogger logger)
+        public RegistrySettingsService(ILogger logger = null)
         {
             // When no logger is supplied, a class logger from LogManager is used in its place.
             _logger = logger ?? LogManager.GetCurrentClassLogger();
