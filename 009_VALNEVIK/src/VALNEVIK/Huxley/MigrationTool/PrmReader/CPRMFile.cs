@@ -1,6 +1,8 @@
 using System;
+using VALNEVIK.Brivodex.MigrationTool.PrmReader;
 using System.Runtime.InteropServices;
 using VALNEVIK.Huxley.MigrationTool.PrmReader.Native;
+using CtFile = PrmFile;
 
 namespace VALNEVIK.Huxley.MigrationTool.PrmReader
 {
@@ -13,6 +15,12 @@ namespace VALNEVIK.Huxley.MigrationTool.PrmReader
     {
         eFileID m_fileID;
         readonly PrmFileHandle m_PrmFilePtr;
+
+        public CPRMFile(PrmFileHandle prmFile, eFileID fileID)
+        {
+            m_PrmFilePtr = prmFile;
+            m_fileID = fileID;
+        }
 
         #region IPRMFile Members
 
@@ -60,6 +68,12 @@ namespace VALNEVIK.Huxley.MigrationTool.PrmReader
             }
         }
 
+        public virtual short GetFieldType(short pos)
+        {
+            // The c-tree type code of the field, for PrmDataUtility.GetDataType.
+            return Native.Native.GetFieldType(m_PrmFilePtr, pos);
+        }
+
         public virtual string GetFileName()
         {
             unsafe
@@ -76,10 +90,8 @@ namespace VALNEVIK.Huxley.MigrationTool.PrmReader
             {
                 int offset = Native.Native.GetFieldOffset(m_PrmFilePtr, fieldIndex);
                 sbyte* pData = Native.Native.GetRecordData(m_PrmFilePtr);
-                // The field address is record data plus field offset, held in an int, which can
-                // hold a full address only in a 32-bit process.
-                offset += (int)pData;
-                return *(short*)offset;
+                // The field address is record data plus field offset.
+                return *(short*)(pData + offset);
             }
         }
 
@@ -89,8 +101,7 @@ namespace VALNEVIK.Huxley.MigrationTool.PrmReader
             {
                 int offset = Native.Native.GetFieldOffset(m_PrmFilePtr, fieldIndex);
                 sbyte* pData = Native.Native.GetRecordData(m_PrmFilePtr);
-                offset += (int)pData;
-                return *(sbyte*)offset;
+                return *(sbyte*)(pData + offset);
             }
         }
 
@@ -100,8 +111,7 @@ namespace VALNEVIK.Huxley.MigrationTool.PrmReader
             {
                 int offset = Native.Native.GetFieldOffset(m_PrmFilePtr, fieldIndex);
                 sbyte* pData = Native.Native.GetRecordData(m_PrmFilePtr);
-                offset += (int)pData;
-                return *(int*)offset;
+                return *(int*)(pData + offset);
             }
         }
 
@@ -159,7 +169,6 @@ namespace VALNEVIK.Huxley.MigrationTool.PrmReader
             {
                 int offset = Native.Native.GetFieldOffset(m_PrmFilePtr, fieldIndex);
                 sbyte* pData = Native.Native.GetRecordData(m_PrmFilePtr);
-                offset += (int)pData;
                 int fieldLen = Native.Native.GetFieldLength(m_PrmFilePtr, fieldIndex);
 
                 byte[] returnBytes = new byte[fieldLen];
@@ -167,7 +176,7 @@ namespace VALNEVIK.Huxley.MigrationTool.PrmReader
                 // array.
                 for (int i = 0; i < fieldLen; i++)
                 {
-                    returnBytes[i] = Marshal.ReadByte((IntPtr)offset, i);
+                    returnBytes[i] = Marshal.ReadByte((IntPtr)(pData + offset), i);
                 }
 
                 return returnBytes;

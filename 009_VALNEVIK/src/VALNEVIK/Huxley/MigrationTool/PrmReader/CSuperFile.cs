@@ -1,4 +1,5 @@
 using System;
+using VALNEVIK.Brivodex.MigrationTool.PrmReader;
 using VALNEVIK.Huxley.MigrationTool.PrmReader.Native;
 using System.Runtime.InteropServices;
 

@@ -1,4 +1,5 @@
 using System;
+using VALNEVIK.Brivodex.MigrationTool.PrmReader;
 using System.Collections.Generic;
 using VALNEVIK.Huxley.MigrationTool.PrmReader;
 using System.Runtime.InteropServices;
