@@ -77,7 +77,7 @@ namespace VALNEVIK.Huxley.VersionIndependent.Utilities
         {
             // The trailing separator stops a sibling such as C:\DataOld\a.txt from passing as
             // inside C:\Data.
-            var adjustedFolder = expectedFolder.EndsWith(@"\") ? expectedFolder : expectedFolder + @"\";
+            var adjustedFolder = expectedFolder.EndsWith(Path.DirectorySeparatorChar.ToString()) ? expectedFolder : expectedFolder + Path.DirectorySeparatorChar.ToString();
             if (!fullPathName.StartsWith(adjustedFolder, StringComparison.InvariantCultureIgnoreCase))
                 throw HandleException(String.Format(messageFormat, fullPathName));
         }
@@ -90,8 +90,8 @@ namespace VALNEVIK.Huxley.VersionIndependent.Utilities
 		{
 			// Both sides get a trailing separator, so the expected folder itself passes, while
 			// C:\DataOld does not match C:\Data.
-			var folder = folderName.EndsWith(@"\") ? folderName : folderName + @"\";
-			var expected = expectedFoder.EndsWith(@"\") ? expectedFoder : expectedFoder + @"\";
+			var folder = folderName.EndsWith(Path.DirectorySeparatorChar.ToString()) ? folderName : folderName + Path.DirectorySeparatorChar.ToString();
+			var expected = expectedFoder.EndsWith(Path.DirectorySeparatorChar.ToString()) ? expectedFoder : expectedFoder + Path.DirectorySeparatorChar.ToString();
 			if (!folder.StartsWith(expected, StringComparison.InvariantCultureIgnoreCase))
 				throw HandleException(String.Format(messageFormat, folderName));
 		}

@@ -210,7 +210,8 @@ namespace VALNEVIK.Huxley.VersionIndependent.Utilities
             return ReadZipFile(sourceFile, zip =>
                                                {
                                                    SetEncryptionDetails(zip, password);
-                                                   zip.ExtractAll("nul", ExtractExistingFileAction.OverwriteSilently);
+                                                   foreach (var entry in zip.Entries.Where(e => !e.IsDirectory))
+                                                       entry.Extract(Stream.Null);
                                                    return true;
                                                }, () => true);
         }
