@@ -111,19 +111,19 @@ namespace VALNEVIK.Huxley.Library.Utilities
             out IntPtr policyHandle);
 
         [DllImport("advapi32.dll", SetLastError = true)]
-        static extern long LsaAddAccountRights(
+        static extern uint LsaAddAccountRights(
             IntPtr policyHandle,
             IntPtr accountSid,
             LsaUnicodeString[] userRights,
-            long countOfRights);
+            uint countOfRights);
 
         [DllImport("advapi32.dll")]
-        static extern long LsaClose(
+        static extern uint LsaClose(
             IntPtr objectHandle);
 
         [DllImport("advapi32.dll")]
-        static extern long LsaNtStatusToWinError(
-            long status);
+        static extern uint LsaNtStatusToWinError(
+            uint status);
 
         [DllImport("advapi32")]
         public static extern void FreeSid(IntPtr pSid);
@@ -137,12 +137,12 @@ namespace VALNEVIK.Huxley.Library.Utilities
         }
 
         /// <summary>
-        /// The finalizer throws if Dispose was skipped. Always dispose, for example with a using
-        /// block.
+        /// Releases the native handles if Dispose was skipped, for example after a failed
+        /// constructor.
         /// </summary>
         ~LsaWin32()
         {
-            throw new Exception("Win32Lsa implements IDisposable but was not disposed");
+            Dispose(false);
         }
 
         public void SetPriviledge(string privilegeName)
@@ -221,19 +221,15 @@ namespace VALNEVIK.Huxley.Library.Utilities
         {
             if (!this._disposed)
             {
-                // Native handles are released only on an explicit Dispose; the finalizer path
-                // throws instead.
-                if (disposing)
+                // Native handles are released on Dispose and in the finalizer alike.
+                if (_policyHandle != System.IntPtr.Zero)
                 {
-                    if (_policyHandle != System.IntPtr.Zero)
-                    {
-                        LsaWin32.LsaClose(_policyHandle);
-                    }
+                    LsaWin32.LsaClose(_policyHandle);
+                }
 
-                    if (_sid != System.IntPtr.Zero)
-                    {
-                        FreeSid(_sid);
-                    }
+                if (_sid != System.IntPtr.Zero)
+                {
+                    FreeSid(_sid);
                 }
 
                 _disposed = true;

@@ -12,8 +12,6 @@ using VALNEVIK.Huxley.VersionIndependent.Utilities.ErrorManagement;
 
 namespace VALNEVIK.Huxley.Library.Utilities
 {
-    using VALNEVIK.Huxley.VersionIndependent.Utilities.LibraryInfo;
-
     /// <summary>
     /// The kind of operation performed on the Library
     /// </summary>
@@ -158,11 +156,9 @@ namespace VALNEVIK.Huxley.Library.Utilities
             // Attribute lookup is by exact, case-sensitive name; a node without an attribute
             // collection makes this indexer throw.
             var xmlAttribute = node.Attributes[key];
-            if (xmlAttribute == null && throwOnNull)
+            if (throwOnNull)
             {
-                // This checks key rather than the attribute, so a missing attribute with a
-                // non-blank key falls through and returns null.
-                ExceptionManager.ThrowOnNullOrWhitespace(key, $"Required Attribute '{key}' is missing");
+                ExceptionManager.ThrowOnNullOrWhitespace(xmlAttribute?.Value, $"Required Attribute '{key}' is missing");
             }
             return xmlAttribute?.Value;
         }
