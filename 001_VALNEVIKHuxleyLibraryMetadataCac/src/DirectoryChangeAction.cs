@@ -131,7 +131,7 @@ namespace VALNEVIK.Huxley.Library.MetadataCache
             // The query returns every folder below this one; the depth filter keeps direct
             // children only, which match the folders listed on disk.
             var subdirectoriesInDb = dbContext.GetDirectoriesRootedUnder(_directory.RelativePath)
-                                              .Select(p => _libraryFileSystem.GetDirectory(p, PathType.RelativePath))
+                                              .Select(p => _libraryFileSystem.GetDirectory(p, PathType.Relative))
                                               .Where(d => d.RelativePathDepth == _directory.RelativePathDepth + 1).ToList();
 
             foreach (var directoryOnDisk in subdirectories)
@@ -166,7 +166,7 @@ namespace VALNEVIK.Huxley.Library.MetadataCache
             foreach (var companyFileOnDb in companyFilesinDatabase)
             {
                 var file = _libraryFileSystem.GetFile(companyFileOnDb.FileName,
-                    _libraryFileSystem.GetDirectory(companyFileOnDb.RelativeFilePath, PathType.RelativePath));
+                    _libraryFileSystem.GetDirectory(companyFileOnDb.RelativeFilePath, PathType.Relative));
                 _queueAction(_companyFileChangeActionFactory(OperationId, file));
             }
         }

@@ -86,7 +86,7 @@ namespace VALNEVIK.Huxley.Library.MetadataCache
             while (currentDirectory.RelativePathDepth > 0)
             {
                 var parentPath = Path.GetDirectoryName(currentDirectory.RelativePath);
-                currentDirectory = _libraryFileSystem.GetDirectory(parentPath, PathType.RelativePath);
+                currentDirectory = _libraryFileSystem.GetDirectory(parentPath, PathType.Relative);
                 yield return currentDirectory;
             }
         }

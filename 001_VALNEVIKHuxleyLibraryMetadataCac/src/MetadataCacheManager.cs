@@ -6,7 +6,6 @@ using Autofac.Features.OwnedInstances;
 using VALNEVIK.Huxley.Library.MetadataCache.Utilities;
 using VALNEVIK.Huxley.Library.Utilities.FileSystem;
 using VALNEVIK.Huxley.VersionIndependent.Utilities.Logging;
-using VALNEVIK.Huxley.VersionIndependent.Utilities.TaskHelpers;
 using IEnvironment = VALNEVIK.Huxley.Library.Utilities.FileSystem.IEnvironment;
 
 namespace VALNEVIK.Huxley.Library.MetadataCache

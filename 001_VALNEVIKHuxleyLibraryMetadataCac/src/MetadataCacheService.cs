@@ -92,7 +92,7 @@ namespace VALNEVIK.Huxley.Library.MetadataCache
             libraryItems.Add(
                 new LibraryItem()
                     {
-                        Type = LibraryItemType.Root,
+                        Type = LibraryItemType.Server,
                         Name = _libraryFileSystem.RootDirectory.Name,
                         Path = "\\"
                     });
@@ -113,7 +113,7 @@ namespace VALNEVIK.Huxley.Library.MetadataCache
             {
                 var file = _libraryFileSystem.GetFile(
                     companyFile.FileName,
-                    _libraryFileSystem.GetDirectory(companyFile.RelativeFilePath, PathType.RelativeToLibraryRoot));
+                    _libraryFileSystem.GetDirectory(companyFile.RelativeFilePath, PathType.Relative));
 
                 // Ensure their parent is represented in the items list.
                 if (!directories.Contains(file.Directory))
@@ -140,7 +140,7 @@ namespace VALNEVIK.Huxley.Library.MetadataCache
         {
             try
             {
-                var subDirectories = directory.EnumerateSubdirectories().ToList();
+                var subDirectories = directory.EnumerateSubdirectories("*").ToList();
 
                 foreach (var subDirectory in subDirectories)
                 {
@@ -182,7 +182,7 @@ namespace VALNEVIK.Huxley.Library.MetadataCache
         {
             return new LibraryItem()
                 {
-                    Type = LibraryItemType.DataFile,
+                    Type = LibraryItemType.File,
                     CompanyName = companyFile.CompanyName,
                     Path = "\\" + Path.Combine(companyFile.RelativeFilePath, companyFile.FileName),
                     ParentPath = "\\" + companyFile.RelativeFilePath,

@@ -35,7 +35,7 @@ namespace VALNEVIK.Huxley.Library.MetadataCache
                 var commonFolder = _environment.GetMetadataCacheBaseFolder();
                 var builder = new SqlCeConnectionStringBuilder
                     {
-                        DataSource = Path.Combine(commonFolder, CacheDbRelativePath)
+                        DataSource = Path.Combine(commonFolder, CacheDbRelativePath.Replace('\\', Path.DirectorySeparatorChar))
                     };
 
                 return builder.ToString();

@@ -8,7 +8,7 @@ using DbUp;
 
 namespace VALNEVIK.Huxley.Library.MetadataCache.Modules
 {
-    internal class DatabaseModule : Module
+    internal class DatabaseModule : Autofac.Module
     {
         protected override void Load(ContainerBuilder builder)
         {

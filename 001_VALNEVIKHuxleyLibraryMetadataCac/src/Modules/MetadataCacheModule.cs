@@ -28,19 +28,20 @@ namespace VALNEVIK.Huxley.Library.MetadataCache.Modules
 
             builder.RegisterType<CompanyFileChangeAction>();
             // The factory hands out actions as Owned, so the caller disposes each action and its
-            // dependencies when it finishes.
+            // dependencies when it finishes. Single instance, so an action's own factory comes from
+            // the root and does not open an Owned scope nested in one of the same tag.
             builder.Register(c =>
             {
                 Func<Guid, IFile, Owned<CompanyFileChangeAction>> factory = c.Resolve<Func<Guid, IFile, Owned<CompanyFileChangeAction>>>();
                 return new CompanyFileChangeActionFactory((g, f) => ConvertOwnedToBase<CompanyFileChangeAction, ILibraryChangeAction>(factory(g, f)));
-            });
+            }).SingleInstance();
 
             builder.RegisterType<DirectoryChangeAction>();
             builder.Register(c =>
             {
                 Func<Guid, IDirectory, bool, Action<Owned<ILibraryChangeAction>>, Owned<DirectoryChangeAction>> factory = c.Resolve<Func<Guid, IDirectory, bool, Action<Owned<ILibraryChangeAction>>, Owned<DirectoryChangeAction>>>();
                 return new DirectoryChangeActionFactory((g, d, r, q) => ConvertOwnedToBase<DirectoryChangeAction, ILibraryChangeAction>(factory(g, d, r, q)));
-            });
+            }).SingleInstance();
 
             builder.RegisterType<FileSystemFilterer>().As<IFileSystemFilterer>();
             builder.RegisterType<MetadataCacheManager>().As<IMetadataCacheManager>();
