@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using VALNEVIK.Huxley.Utilities.AuditHistoryNotifications.Iface;
 using Newtonsoft.Json;
 
 namespace VALNEVIK.Huxley.Utilities.AuditHistoryNotifications

@@ -1,8 +1,7 @@
 using System;
 using System.Collections.Generic;
-using VALNEVIK.Huxley.Utilities.AuditHistoryNotifications.Iface;
 using VALNEVIK.Huxley.VersionIndependent.Utilities.Logging;
-using Microsoft.EntityFrameworkCore.Internal;
+using System.Linq;
 
 namespace VALNEVIK.Huxley.Utilities.AuditHistoryNotifications
 {

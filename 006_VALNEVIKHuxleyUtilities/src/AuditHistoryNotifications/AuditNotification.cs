@@ -1,4 +1,3 @@
-using VALNEVIK.Huxley.Utilities.AuditHistoryNotifications.Iface;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using VALNEVIK.Huxley.Utilities.AuditHistoryNotifications.Iface;
 
 namespace VALNEVIK.Huxley.Utilities.AuditHistoryNotifications
 {

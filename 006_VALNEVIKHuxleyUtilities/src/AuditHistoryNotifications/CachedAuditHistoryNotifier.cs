@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using VALNEVIK.Huxley.Utilities.AuditHistoryNotifications.Iface;
 using VALNEVIK.Huxley.VersionIndependent.Utilities.Logging;
 
 namespace VALNEVIK.Huxley.Utilities.AuditHistoryNotifications

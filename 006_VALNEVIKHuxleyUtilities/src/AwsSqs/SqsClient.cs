@@ -5,6 +5,7 @@ using Amazon;
 using Amazon.Runtime;
 using Amazon.SQS;
 using Amazon.SQS.Model;
+using VALNEVIK.Huxley.Utilities.Collections;
 using VALNEVIK.Huxley.VersionIndependent.Utilities.Logging;
 using Newtonsoft.Json;
 
@@ -46,7 +47,7 @@ namespace VALNEVIK.Huxley.Utilities.AwsSqs
             }
 
             // A whole request that fails throws here, losing the results of batches already sent.
-            foreach (var batch in messages.Batch(_maxBatchSize))
+            foreach (var batch in messages.Split(_maxBatchSize))
             {
                 var batchResult = SendBatch(batch.ToList());
 

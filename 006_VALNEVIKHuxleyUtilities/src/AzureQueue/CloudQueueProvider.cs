@@ -1,6 +1,7 @@
 using System;
 using Microsoft.WindowsAzure.Storage;
 using Microsoft.WindowsAzure.Storage.Queue;
+using VALNEVIK.Huxley.Utilities.AuditHistoryNotifications;
 using VALNEVIK.Huxley.Utilities.Retry;
 using VALNEVIK.Huxley.VersionIndependent.Utilities.Logging;
 
@@ -10,7 +11,7 @@ namespace VALNEVIK.Huxley.Utilities.AzureQueue
     /// Sends text messages to one storage queue. The queue reference is made on first use and kept,
     /// so later sends reuse it.
     /// </summary>
-    public class CloudQueueProvider : ICloudQueueProvider
+    public class CloudQueueProvider : ICloudQueueProvider, IAuditNotificationQueueService
     {
         private static readonly ILogger Logger = LogManager.GetCurrentClassLogger();
         /// <summary>

@@ -7,6 +7,7 @@ using System.Transactions;
 using Microsoft.ServiceBus;
 using Microsoft.ServiceBus.Messaging;
 
+using VALNEVIK.Huxley.Utilities.AuditHistoryNotifications;
 using VALNEVIK.Huxley.VersionIndependent.Utilities.Logging;
 
 namespace VALNEVIK.Huxley.Utilities.AzureQueue
@@ -15,7 +16,7 @@ namespace VALNEVIK.Huxley.Utilities.AzureQueue
     /// Sends audit messages to one Service Bus queue, creating the queue when it is absent. Each
     /// call blocks the caller until the send finishes.
     /// </summary>
-    public class ServiceBusQueueProvider : ICloudQueueProvider
+    public class ServiceBusQueueProvider : ICloudQueueProvider, IAuditNotificationQueueService
     {
         private static readonly ILogger Logger = LogManager.GetCurrentClassLogger();
 

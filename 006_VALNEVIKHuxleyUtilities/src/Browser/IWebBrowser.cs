@@ -1,5 +1,3 @@
-using AR.Common;
-
 namespace VALNEVIK.Huxley.Utilities.Browser
 {
     /// <summary>

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Linq.Expressions;
 
 using Microsoft.EntityFrameworkCore;
-using Microsoft.EntityFrameworkCore.Query.Expressions;
+using Microsoft.EntityFrameworkCore.Query.SqlExpressions;
 
 namespace VALNEVIK.Huxley.Utilities.Context
 {
@@ -55,20 +55,20 @@ namespace VALNEVIK.Huxley.Utilities.Context
         /// ConstantExpression. Example: ConvertToDecimal(x, 18, 2) becomes CONVERT(DECIMAL(18, 2),
         /// x).
         /// </summary>
-        private static Expression ConvertToDecimalTranslator(IReadOnlyCollection<Expression> args)
+        private static SqlExpression ConvertToDecimalTranslator(IReadOnlyCollection<SqlExpression> args)
         {
             var arguments = args.ToList();
-            // Reference https://docs.microsoft.com/en-us/dotnet/api/microsoft.entityframeworkcore.query.expressions.sqlfunctionexpression.-ctor#Microsoft_EntityFrameworkCore_Query_Expressions_SqlFunctionExpression__ctor_
             // Need to re-order args. Syntax is CONVERT(numeric(precision, scale), value)
             // Pass constants through directly
-            return new SqlFunctionExpression(
+            return SqlFunctionExpression.Create(
                 "CONVERT",
-                typeof(decimal),
-                new Expression[]
+                new SqlExpression[]
                     {
-                        new SqlFragmentExpression($"DECIMAL({((ConstantExpression)arguments[1]).Value}, {((ConstantExpression)arguments[2]).Value})"),
+                        new SqlFragmentExpression($"DECIMAL({((SqlConstantExpression)arguments[1]).Value}, {((SqlConstantExpression)arguments[2]).Value})"),
                         arguments[0]
-                    });
+                    },
+                typeof(decimal),
+                null);
         }
     }
 }

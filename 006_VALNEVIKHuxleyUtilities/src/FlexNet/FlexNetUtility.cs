@@ -6,6 +6,7 @@ using VALNEVIK.Huxley.Utilities.FileSystem;
 using VALNEVIK.Huxley.Utilities.Update;
 using VALNEVIK.Huxley.Utilities.Win32;
 using VALNEVIK.Huxley.VersionIndependent.Utilities.Logging;
+using VALNEVIK.Huxley.VersionIndependent.Utilities.ServiceApplication;
 using FNCClient11Lib;
 
 namespace VALNEVIK.Huxley.Utilities.FlexNet

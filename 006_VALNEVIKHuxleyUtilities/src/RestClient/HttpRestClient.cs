@@ -7,7 +7,6 @@ namespace VALNEVIK.Huxley.Utilities.RestClient
 	using System.Net.Security;
 	using System.Threading.Tasks;
 
-	using VALNEVIK.Huxley.Utilities.Serialization.Json;
 
 	/// <summary>
 	/// Wraps a single request processor and sends every call through it, so all verbs share one

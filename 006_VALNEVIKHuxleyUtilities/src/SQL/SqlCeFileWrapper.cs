@@ -235,6 +235,39 @@ namespace VALNEVIK.Huxley.Utilities.SQL
         }
 
         /// <summary>
+        /// Set the product version and the feature set mask on the most recently used db version number.
+        /// </summary>
+        public void SetProductVersionAndFeatureSetMask(Version productVersion, int featureSetMask)
+        {
+            using (var connection = this.Connection)
+            {
+                connection.Open();
+                using (var command = connection.CreateCommand())
+                {
+                    command.CommandType = CommandType.Text;
+                    command.CommandText = "UPDATE [DbVersionInfo] SET [ProductVersion] = @productVersion, [FeatureSetMask] = @featureSetMask WHERE RecordID IN (SELECT TOP (1) RecordId FROM DbVersionInfo ORDER BY SchemaMajorVersion DESC,SchemaMinorVersion DESC)";
+                    var parameter = command.CreateParameter();
+                    parameter.ParameterName = "@productVersion";
+                    parameter.Value = productVersion == null ? string.Empty : productVersion.ToString();
+                    command.Parameters.Add(parameter);
+                    parameter = command.CreateParameter();
+                    parameter.ParameterName = "@featureSetMask";
+                    parameter.Value = featureSetMask;
+                    command.Parameters.Add(parameter);
+                    command.ExecuteNonQuery();
+                }
+            }
+        }
+
+        /// <summary>
+        /// Gets a new, unopened connection to the database; the caller disposes it.
+        /// </summary>
+        public DbConnection GetDbConnection()
+        {
+            return this.Connection;
+        }
+
+        /// <summary>
         /// Deletes the database. If the database doesn't exist this will raise a <see cref="HuxleySQLException"/>.
         /// </summary>
         public void DeleteDatabase()

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
-using VALNEVIK.Huxley.Utilities.Exceptions;
 using AR.Common.Database;
 using VALNEVIK.Huxley.VersionIndependent.Utilities.SQL;
 using Logger = VALNEVIK.Huxley.VersionIndependent.Utilities.Logging.LogManager;

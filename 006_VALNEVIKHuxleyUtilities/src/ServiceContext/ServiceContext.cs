@@ -1,5 +1,3 @@
-using VALNEVIK.Huxley.VersionIndependent.Utilities.CommonConstants;
-
 namespace VALNEVIK.Huxley.Utilities.ServiceContext
 {
     public abstract class ServiceContext : IServiceContext

@@ -277,13 +277,13 @@ namespace VALNEVIK.Huxley.Utilities.ARLive.SmartBills
         {
             // Ceiling keeps very wide images at least 1 px tall: 136/1000*3 = 0.408 rounds up to
             // 1.
-            var newHeight = Math.Ceiling(((double) targetWidth/width)*height);
+            var newHeight = Math.Ceiling((double) targetWidth*height/width);
             return new Size(targetWidth, (int) newHeight);
         }
 
         private static Size CalculateSizeByHeight(int targetHeight, int width, int height)
         {
-            var newWidth = Math.Ceiling(((double) targetHeight / height) * width);
+            var newWidth = Math.Ceiling((double) targetHeight * width / height);
             return new Size((int)newWidth, targetHeight);
         }
 

@@ -10,7 +10,7 @@ namespace VALNEVIK.Huxley.Utilities.ServiceModel.Common
         /// matched.
         /// </summary>
         Binding CreateHuxleyClientBinding(string ipBaseAddress, string fipBaseAddress);
-        Binding CreateHuxleyServerBinding(string ipBaseAddress, string fipBaseAddress);
+        Binding CreateHuxleyServerBinding(string ipBaseAddress = null, string fipBaseAddress = null);
         /// <summary>
         /// One method builds both ends; the flag chooses the client side or the server side.
         /// </summary>

@@ -33,7 +33,7 @@ namespace VALNEVIK.Huxley.Utilities.ServiceModel.Common
         }
 
         /// <inheritdoc />
-        public Binding CreateCollaborationBinding(string issuerBaseAddress, bool isClientBinding)
+        public Binding CreateCollaborationBinding(string issuerBaseAddress = null, bool isClientBinding = false)
         {
             return this.CreateBasicHttpsBinding();
         }

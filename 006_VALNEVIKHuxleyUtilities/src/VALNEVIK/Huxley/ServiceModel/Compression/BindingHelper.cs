@@ -5,6 +5,7 @@ using VALNEVIK.Huxley.Utilities.Context;
 using VALNEVIK.Huxley.VersionIndependent.Utilities.Context;
 using VALNEVIK.Huxley.Utilities.ServiceContext;
 using VALNEVIK.Huxley.VersionIndependent.Utilities.Logging;
+using ConfigurationHelper = VALNEVIK.Huxley.Utilities.Context.ConfigurationHelper;
 
 namespace VALNEVIK.Huxley.ServiceModel.Compression
 {

@@ -1,0 +1,10 @@
+namespace VALNEVIK.Huxley.Utilities.Collections
+{
+    public enum ListChangeType
+    {
+        Added,
+        Removed,
+        Replaced,
+        Cleared
+    }
+}
