@@ -1,5 +1,4 @@
 using System.Reflection;
-using Brivodex.VersionIndependent.Utilities.Utilities;
 
 [assembly :
   AssemblyDescription("VALNEVIK.Brivodex.API: Shared code with dependancy on VALNEVIK.AccountRight.SDK which is attached to a specific version"),

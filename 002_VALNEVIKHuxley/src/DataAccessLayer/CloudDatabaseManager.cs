@@ -5,7 +5,6 @@ namespace VALNEVIK.Huxley.DataAccessLayer
     using System.Data;
     using System.Data.Common;
     using System.Data.SqlClient;
-    using System.Data.SqlServerCe;
     using System.Diagnostics;
     using System.IO;
     using System.Linq;
@@ -13,6 +12,8 @@ namespace VALNEVIK.Huxley.DataAccessLayer
     using System.Text;
     using System.Text.RegularExpressions;
     using System.Transactions;
+
+    using AR.Common.Database;
 
     using VALNEVIK.Huxley.DataAccessLayer.Utilities;
     using VALNEVIK.Huxley.VersionIndependent.Utilities;
@@ -42,7 +43,7 @@ namespace VALNEVIK.Huxley.DataAccessLayer
         /// Lines that hold only GO, optionally followed by a -- comment, are batch separators; GO
         /// is a client tool keyword, not T-SQL, so each batch must be sent as its own command.
         /// </summary>
-        private static readonly Lazy<Regex> SqlSplitRegex = new Lazy<Regex>(() => new Regex(@"^\s*GO\s*($|\-\-.*$)",
+        private static readonly Lazy<Regex> SqlSplitRegex = new Lazy<Regex>(() => new Regex(@"^\s*GO\s*(?:$|\-\-.*$)",
             RegexOptions.Multiline | RegexOptions.IgnoreCase | RegexOptions.IgnorePatternWhitespace));
 
         private readonly string _connectionString;
@@ -165,6 +166,19 @@ namespace VALNEVIK.Huxley.DataAccessLayer
             throw new InvalidOperationException();
         }
 
+        public void CloseAllConnections()
+        {
+        }
+
+        public void ChangeDatabaseLocation(string filePath)
+        {
+        }
+
+        public API.Core.IConnection CreateConnection(string connectionString)
+        {
+            throw new NotSupportedException();
+        }
+
         public void DisableFKConstraints()
         {
             var script = this.CreateFKConstraintScript(DisableConstraintTemplate);
@@ -183,7 +197,7 @@ namespace VALNEVIK.Huxley.DataAccessLayer
         /// <param name="sourceTable">The source table.</param>
         /// <param name="tableName">Name of the table.</param>
         /// <param name="action">DataRow transform action</param>
-        public void InsertDataToTable(DataTable sourceTable, string tableName, Action<SqlCeUpdatableRecord, DataRow> action)
+        public void InsertDataToTable(DataTable sourceTable, string tableName, Action<ISqlCeUpdatableRecord, DataRow> action)
         {
             if (sourceTable == null)
             {
@@ -208,7 +222,7 @@ namespace VALNEVIK.Huxley.DataAccessLayer
             }
         }
 
-        private void InsertDataToTable(string connectionString, DataTable sourceTable, string tableName, Action<SqlCeUpdatableRecord, DataRow> action)
+        private void InsertDataToTable(string connectionString, DataTable sourceTable, string tableName, Action<ISqlCeUpdatableRecord, DataRow> action)
         {
             using (var connection = new SqlConnection(connectionString))
             {
@@ -216,13 +230,8 @@ namespace VALNEVIK.Huxley.DataAccessLayer
             }
         }
 
-        private void InsertDataToTable(SqlConnection sqlConnection, DataTable sourceTable, string tableName, Action<SqlCeUpdatableRecord, DataRow> action)
+        private void InsertDataToTable(SqlConnection sqlConnection, DataTable sourceTable, string tableName, Action<ISqlCeUpdatableRecord, DataRow> action)
         {
-            if (sqlConnection.State != ConnectionState.Open)
-            {
-                sqlConnection.Open();
-            }
-
             var transactionOptions = new TransactionOptions
             {
                 Timeout = this._sqlTimeout,
@@ -233,6 +242,16 @@ namespace VALNEVIK.Huxley.DataAccessLayer
             // WriteToServer leaves the table without any of the rows.
             using (var trans = new TransactionScope(TransactionScopeOption.RequiresNew, transactionOptions))
             {
+                // Opened, or enlisted when already open, inside the scope so that every command joins
+                // its transaction.
+                if (sqlConnection.State != ConnectionState.Open)
+                {
+                    sqlConnection.Open();
+                }
+                else
+                {
+                    sqlConnection.EnlistTransaction(Transaction.Current);
+                }
                 using (var selectCmd = new SqlCommand())
                 {
                     selectCmd.Connection = sqlConnection;
@@ -407,11 +426,6 @@ namespace VALNEVIK.Huxley.DataAccessLayer
 
         private static void ExecuteSqlScript(SqlConnection connection, IEnumerable<string> commands, int tries, TimeSpan sqlTimeout)
         {
-            if (connection.State != ConnectionState.Open)
-            {
-                connection.Open();
-            }
-
             var transactionOptions = new TransactionOptions
             {
                 Timeout = sqlTimeout, // this default must allow the script to run past...
@@ -423,6 +437,16 @@ namespace VALNEVIK.Huxley.DataAccessLayer
             // work.
             using (var transaction = new TransactionScope(TransactionScopeOption.RequiresNew, transactionOptions))
             {
+                // Opened, or enlisted when already open, inside the scope so that every command joins
+                // its transaction.
+                if (connection.State != ConnectionState.Open)
+                {
+                    connection.Open();
+                }
+                else
+                {
+                    connection.EnlistTransaction(Transaction.Current);
+                }
                 Stopwatch sw = Stopwatch.StartNew();
 
                 foreach (string cmdText in commands.Where(cmdText => cmdText != string.Empty))

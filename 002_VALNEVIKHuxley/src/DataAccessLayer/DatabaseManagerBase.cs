@@ -37,7 +37,7 @@ namespace VALNEVIK.Huxley.DataAccessLayer
         /// as its own command.
         /// </summary>
         private static readonly Lazy<Regex> SqlSplitRegex = new Lazy<Regex>(() => new Regex(
-                @"^\s*GO\s* ($ | \-\- .*$)",
+                @"^\s*GO\s* (?:$ | \-\- .*$)",
                RegexOptions.Multiline | RegexOptions.IgnorePatternWhitespace | RegexOptions.IgnoreCase));
 
         /// <summary>
@@ -273,10 +273,6 @@ namespace VALNEVIK.Huxley.DataAccessLayer
         private static void ExecuteSqlScript(DbConnection connection, IEnumerable<string> commands, int tries,
             TimeSpan sqlTimeout)
         {
-            if (connection.State != ConnectionState.Open)
-            {
-                connection.Open();
-            }
             var options = new TransactionOptions
             {
                 Timeout = sqlTimeout,
@@ -286,6 +282,16 @@ namespace VALNEVIK.Huxley.DataAccessLayer
             // every command before the next try.
             using (TransactionScope txScope = new TransactionScope(TransactionScopeOption.RequiresNew, options))
             {
+                // Opened, or enlisted when already open, inside the scope so that every command joins
+                // its transaction.
+                if (connection.State != ConnectionState.Open)
+                {
+                    connection.Open();
+                }
+                else
+                {
+                    connection.EnlistTransaction(Transaction.Current);
+                }
                 var sw = Stopwatch.StartNew();
                 foreach (var cmdText in commands.Where(cmdText => cmdText != string.Empty))
                 {
@@ -317,11 +323,6 @@ namespace VALNEVIK.Huxley.DataAccessLayer
 
         private void InsertDataToTable(DbConnection sqlConnection, DataTable sourceTable, string tableName)
         {
-            if (sqlConnection.State != ConnectionState.Open)
-            {
-                sqlConnection.Open();
-            }
-
             var options = new TransactionOptions
             {
                 Timeout = _sqlTimeout,
@@ -329,6 +330,16 @@ namespace VALNEVIK.Huxley.DataAccessLayer
             };
             using (var txScope = new TransactionScope(TransactionScopeOption.RequiresNew, options))
             {
+                // Opened, or enlisted when already open, inside the scope so that every command joins
+                // its transaction.
+                if (sqlConnection.State != ConnectionState.Open)
+                {
+                    sqlConnection.Open();
+                }
+                else
+                {
+                    sqlConnection.EnlistTransaction(Transaction.Current);
+                }
                 using (var dbCommand = sqlConnection.CreateCommand())
                 {
                     // Only the schema is needed from this query; embedded double quotes are

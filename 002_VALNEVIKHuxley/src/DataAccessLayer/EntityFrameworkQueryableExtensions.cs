@@ -40,8 +40,8 @@ namespace VALNEVIK.Huxley.DataAccessLayer
             public IEnumerator<TEntity> GetEnumerator() => Queryable.GetEnumerator();
             IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
 
-            System.Collections.Generic.IAsyncEnumerator<TEntity> System.Collections.Generic.IAsyncEnumerable<TEntity>.GetEnumerator()
-                => ((System.Collections.Generic.IAsyncEnumerable<TEntity>)Queryable).GetEnumerator();
+            System.Collections.Generic.IAsyncEnumerator<TEntity> System.Collections.Generic.IAsyncEnumerable<TEntity>.GetAsyncEnumerator(System.Threading.CancellationToken cancellationToken)
+                => ((System.Collections.Generic.IAsyncEnumerable<TEntity>)Queryable).GetAsyncEnumerator(cancellationToken);
         }
 
         public static IQueryable<TEntity> Include<TEntity>(

@@ -5,6 +5,7 @@ using System.Linq;
 using AR.Common.Database;
 
 using VALNEVIK.Huxley.DataAccessLayer.Utilities;
+using VALNEVIK.Huxley.Utilities.SQL;
 using VALNEVIK.Huxley.VersionIndependent.Utilities;
 
 namespace VALNEVIK.Huxley.DataAccessLayer

@@ -6,7 +6,7 @@ using VALNEVIK.Huxley.VersionIndependent.Utilities.SQL;
 using System;
 using System.Data;
 using System.Data.Common;
-using System.Data.SqlClient;
+using Microsoft.Data.SqlClient;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -324,12 +324,7 @@ select Tablename From @temp";
 
         public override IConnection CreateConnection(string databasePathAndName)
         {
-            var connectionInfo = new SqlConnectionStringBuilder
-            {
-                DataSource = @"(LocalDb)\MSSQLLocalDB",
-                AttachDBFilename = databasePathAndName
-            };
-            return new SqlServerConnection(connectionInfo.ConnectionString);
+            return new LocalDbConnection(databasePathAndName);
 
         }
     }

@@ -156,6 +156,11 @@ namespace VALNEVIK.Huxley.API
         /// Represents the Form exception that encountered and error while converting XPS files to PDF files.
         /// </summary>
         FormXpsToPdfConversionError = 31,
+
+        /// <summary>
+        /// Represents the Repository exception where the repository has no data source
+        /// </summary>
+        RepositoryDataSourceIsNull = 32,
         #endregion
 
         #region Data
@@ -260,6 +265,10 @@ namespace VALNEVIK.Huxley.API
         /// Represents the exception where an invalid business event type is accessed to check if events can be posted to the business event type. E.g. if a journal builder attempts to access business event types which do not exist in BusinessEventOfType Enum.
         /// </summary>
         InvalidBusinessEventType = 10024,
+        /// <summary>
+        /// Represents the failure to connect when a database is opened
+        /// </summary>
+        Huxley_DataOpenException_FailedToConnect = 10025,
         #endregion
 
         #region Validation
@@ -993,6 +1002,11 @@ namespace VALNEVIK.Huxley.API
         /// The entitlement only allows payments subscribers limited number of prepare payment attempts per pay period.  This error is thrown if electronic payments are prepared for more employees than the relevant limit.
         /// </summary>
         PrepareElectronicPaymentsExceedsLimit = 100033,
+
+        /// <summary>
+        /// The PayDirect online service failed with an error it does not report by code.
+        /// </summary>
+        PayDirectOnlineServiceUnhandledException = 100124,
 
         #endregion
 

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Runtime.Serialization;
 using System.Text;
-using VALNEVIK.Huxley.API.ExceptionExtensions;
 using VALNEVIK.Huxley.VersionIndependent.Utilities.Logging;
 
 namespace VALNEVIK.Huxley.API
@@ -56,7 +55,7 @@ namespace VALNEVIK.Huxley.API
         }
 
         public HuxleyApplicationException(ExceptionCodes code)
-            : this(code, null, null)
+            : this(code, (string)null, null)
         { }
 
         public HuxleyApplicationException(ExceptionCodes code, Exception innerException)

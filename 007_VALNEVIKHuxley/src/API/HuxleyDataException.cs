@@ -33,7 +33,7 @@ namespace VALNEVIK.Huxley.API
         }
 
         public HuxleyDataException(ExceptionCodes code)
-            : this(code, null, null) { }
+            : this(code, (string)null, null) { }
 
         public HuxleyDataException(ExceptionCodes code, string logMessage, params object[] parameters)
             : this(code, null, logMessage, parameters) { }

@@ -16,7 +16,7 @@ namespace VALNEVIK.Huxley.API
         { }
 
         public HuxleySecurityException(ExceptionCodes code)
-            : this(code, null, null)
+            : this(code, (string)null, null)
         { }
 
         public HuxleySecurityException(ExceptionCodes code, Exception innerException)

@@ -1,5 +1,4 @@
 using System;
-using VALNEVIK.HuxleyUtilities;
 
 namespace VALNEVIK.Huxley.API
 {

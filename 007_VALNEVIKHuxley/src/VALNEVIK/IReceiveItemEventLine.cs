@@ -1,6 +1,4 @@
 using VALNEVIK.Huxley.API.Core;             
-using VALNEVIK.Huxley.API.Entities.Accounting;
-using VALNEVIK.Huxley.API.Entities.Inventory;
 using System.Runtime.Serialization;
 namespace VALNEVIK
 {

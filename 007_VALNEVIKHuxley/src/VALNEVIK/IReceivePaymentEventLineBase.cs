@@ -1,5 +1,4 @@
 using VALNEVIK.Huxley.API.Core;
-using VALNEVIK.Huxley.API.Entities.Accounting;
 using VALNEVIK.Huxley.API.Entities.Lines;
 
 namespace VALNEVIK

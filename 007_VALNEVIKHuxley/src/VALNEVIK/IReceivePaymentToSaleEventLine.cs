@@ -1,6 +1,5 @@
 using VALNEVIK.Huxley.API.Core;
 using System;
-using VALNEVIK.Huxley.API.Entities.Sales;
 using System.Runtime.Serialization;
 
 namespace VALNEVIK

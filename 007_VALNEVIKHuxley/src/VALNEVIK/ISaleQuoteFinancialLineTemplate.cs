@@ -1,7 +1,4 @@
 using VALNEVIK.Huxley.API.Core;
-using VALNEVIK.Huxley.API.Entities.Accounting;
-using VALNEVIK.Huxley.API.Entities.Contacts;
-using VALNEVIK.Huxley.API.Entities.Jobs;
 
 namespace VALNEVIK
 {

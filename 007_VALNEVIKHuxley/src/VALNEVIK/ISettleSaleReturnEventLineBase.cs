@@ -1,5 +1,4 @@
 using VALNEVIK.Huxley.API.Core;
-using VALNEVIK.Huxley.API.Entities.Accounting;
 
 namespace VALNEVIK
 {

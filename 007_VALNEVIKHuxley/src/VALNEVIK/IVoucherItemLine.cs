@@ -1,9 +1,7 @@
 using VALNEVIK.Huxley.API.Core;
-using VALNEVIK.Huxley.API.Entities.Inventory;
 using System;
 using System.Runtime.Serialization;
 using VALNEVIK.Huxley.API.Entities.Lines;
-using VALNEVIK.Huxley.API.Entities.Sales;
 
 namespace VALNEVIK
 {

@@ -1,6 +1,5 @@
 using VALNEVIK.Huxley.API.Core;
 using System.Runtime.Serialization;
-using VALNEVIK.Huxley.API.Exceptions;
 
 namespace VALNEVIK
 {

@@ -6,9 +6,6 @@ using System.Linq.Expressions;
 using VALNEVIK.Huxley.API.Core;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.ChangeTracking;
-using VALNEVIK.Huxley.DataAccessLayer.Data.DynamicQueries;
-using VALNEVIK.Huxley.DataAccessLayer.Data.ExpressionBuilding.FlattenedOrders;
-using VALNEVIK.Huxley.DataAccessLayer.Data.LLBLGenSupport;
 
 namespace VALNEVIK.Huxley.DataAccessLayer.Data
 {

@@ -128,7 +128,7 @@ namespace VALNEVIK.Huxley.DataAccessLayer.Expressions
             return c;
         }
 
-        protected override Expression VisitMemberAccess(MemberExpression m)
+        protected override Expression VisitMember(MemberExpression m)
         {
             // Only members reached from a lambda parameter or another member become columns;
             // static members and members of constants throw.

@@ -114,21 +114,34 @@ namespace VALNEVIK.Huxley.DataAccessLayer.Utilities
 
         private class HuxleyApplicationServicesExtension : IDbContextOptionsExtension
         {
-            public string LogFragment => string.Empty;
+            public DbContextOptionsExtensionInfo Info => new ExtensionInfo(this);
 
-            public bool ApplyServices(IServiceCollection services)
+            public void ApplyServices(IServiceCollection services)
             {
                 services.AddSingleton<ILoadInvoker, LoadInvoker>();
-                // Returning false means this extension adds services but does not supply the
-                // database provider.
-                return false; // Do not remove these services when all DbContexts are disposed
             }
 
-            /// <summary>
-            /// A constant hash means these options never force a separate internal service
-            /// provider.
-            /// </summary>
-            public long GetServiceProviderHashCode() => 0;
+            private class ExtensionInfo : DbContextOptionsExtensionInfo
+            {
+                public ExtensionInfo(IDbContextOptionsExtension extension) : base(extension)
+                {
+                }
+
+                // This extension adds services but does not supply the database provider.
+                public override bool IsDatabaseProvider => false;
+
+                public override string LogFragment => string.Empty;
+
+                /// <summary>
+                /// A constant hash means these options never force a separate internal service
+                /// provider.
+                /// </summary>
+                public override long GetServiceProviderHashCode() => 0;
+
+                public override void PopulateDebugInfo(System.Collections.Generic.IDictionary<string, string> debugInfo)
+                {
+                }
+            }
 
             public void Validate(IDbContextOptions options)
             {

@@ -36,9 +36,9 @@ namespace VALNEVIK.Huxley.DataAccessLayer.Utilities
         public override IDbConnection GetNewConnection()
         {
             // Each call gives a new, unopened SqlConnection; caching is handled in ConnectionBase.
-            var newConnection = new System.Data.SqlClient.SqlConnection(ConnectionString);
+            var newConnection = new Microsoft.Data.SqlClient.SqlConnection(ConnectionString);
 
-            Logger.Debug("LocalDbConnection.GetNewConnection(): ", newConnection.ConnectionString);
+            Logger.Debug("LocalDbConnection.GetNewConnection(): {0}", newConnection.ConnectionString);
 
             return newConnection;
         }

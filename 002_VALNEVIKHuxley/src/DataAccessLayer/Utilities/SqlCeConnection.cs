@@ -1,5 +1,6 @@
 using AR.Common.Database;
 using VALNEVIK.Huxley.API.Core;
+using VALNEVIK.Huxley.Utilities.SQL;
 using System.Data;
 using System.Data.Common;
 using System.IO;
@@ -32,7 +33,7 @@ namespace VALNEVIK.Huxley.DataAccessLayer.Utilities
 			// Every call builds a new file wrapper and a new connection for the caller to own.
 			var dbFileWrapper = new SqlCeFileWrapper(_fullPath);
 			DbConnection dbConnection = dbFileWrapper.GetDbConnection();
-			Logger.Debug("SqlCeConnection.GetNewConnection(): ", dbConnection.ConnectionString);
+			Logger.Debug("SqlCeConnection.GetNewConnection(): {0}", dbConnection.ConnectionString);
 			return dbConnection;
 		}
 		public override string LibraryPath

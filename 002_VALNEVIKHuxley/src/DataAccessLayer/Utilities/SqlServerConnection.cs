@@ -1,6 +1,6 @@
 using System;
 using System.Data;
-using System.Data.SqlClient;
+using Microsoft.Data.SqlClient;
 using VALNEVIK.Huxley.API.Core;
 
 namespace VALNEVIK.Huxley.DataAccessLayer.Utilities

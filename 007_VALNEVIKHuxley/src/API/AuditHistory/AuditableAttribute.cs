@@ -8,5 +8,11 @@ namespace VALNEVIK.Huxley.API.AuditHistory
     [AttributeUsage(AttributeTargets.Property)]
     public class AuditableAttribute : Attribute
     {
+        /// <summary>
+        /// Name shown in the audit history; a resource key when NameIsResource is set.
+        /// </summary>
+        public string Name { get; set; }
+
+        public bool NameIsResource { get; set; }
     }
 }

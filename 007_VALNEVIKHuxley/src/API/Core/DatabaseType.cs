@@ -13,6 +13,11 @@ namespace VALNEVIK.Huxley.API.Core
 		/// <summary>
 		/// Microsoft SQL CE
 		/// </summary>
-		SqlCe = 1
+		SqlCe = 1,
+
+		/// <summary>
+		/// SQL Server Express LocalDB
+		/// </summary>
+		LocalDB = 2
 	}
 }

@@ -45,35 +45,35 @@ namespace VALNEVIK.Huxley.API.Core
         public ImportExportAttribute() : this(null, DataDirection.Both, false, 0, ComplianceRegion.Unknown, ProductCode.Unknown, ImportExportAttributeName.Unknown) { }
         
         public ImportExportAttribute(string label) : this(label, DataDirection.Both, false, 0, ComplianceRegion.Unknown, ProductCode.Unknown, ImportExportAttributeName.Unknown) { }
-        public ImportExportAttribute(string label, ImportExportAttributeName attr) : this(label, DataDirection.Both, false, 0, ComplianceRegion.Unknown, ProductCode.Unknown, attr) { }
+        public ImportExportAttribute(string label, ImportExportAttributeName attributeName) : this(label, DataDirection.Both, false, 0, ComplianceRegion.Unknown, ProductCode.Unknown, attributeName) { }
 
-        public ImportExportAttribute(string label, bool isMandatory, ImportExportAttributeName attr) : this(label, DataDirection.Both, isMandatory, 0, ComplianceRegion.Unknown, ProductCode.Unknown, attr) { }
+        public ImportExportAttribute(string label, bool isKey, ImportExportAttributeName attributeName) : this(label, DataDirection.Both, isKey, 0, ComplianceRegion.Unknown, ProductCode.Unknown, attributeName) { }
         
         public ImportExportAttribute(string label, DataDirection dir) : this(label, dir, false, 0, ComplianceRegion.Unknown, ProductCode.Unknown, ImportExportAttributeName.Unknown) { }
         
         public ImportExportAttribute(string label, int keyGroup) : this(label, DataDirection.Both, false, keyGroup, ComplianceRegion.Unknown, ProductCode.Unknown, ImportExportAttributeName.Unknown) { }
-        public ImportExportAttribute(string label, int keyGroup, ImportExportAttributeName attr) : this(label, DataDirection.Both, false, keyGroup, ComplianceRegion.Unknown, ProductCode.Unknown, attr) { }
+        public ImportExportAttribute(string label, int keyGroup, ImportExportAttributeName attributeName) : this(label, DataDirection.Both, false, keyGroup, ComplianceRegion.Unknown, ProductCode.Unknown, attributeName) { }
 
         public ImportExportAttribute(string label, bool isMandatory) : this(label, DataDirection.Both, isMandatory, 0, ComplianceRegion.Unknown, ProductCode.Unknown, ImportExportAttributeName.Unknown) { }
         
         public ImportExportAttribute(string label, DataDirection dir, bool isMandatory) : this(label, dir, isMandatory, 0, ComplianceRegion.Unknown, ProductCode.Unknown, ImportExportAttributeName.Unknown) { }
-        public ImportExportAttribute(string label, DataDirection dir, bool isMandatory, ImportExportAttributeName attr) : this(label, dir, isMandatory, 0, ComplianceRegion.Unknown, ProductCode.Unknown, attr) {}
+        public ImportExportAttribute(string label, DataDirection dir, bool isMandatory, ImportExportAttributeName attributeName) : this(label, dir, isMandatory, 0, ComplianceRegion.Unknown, ProductCode.Unknown, attributeName) {}
 
         
         public ImportExportAttribute(string label, DataDirection dir, int keyGroup) : this(label, dir, false, keyGroup, ComplianceRegion.Unknown, ProductCode.Unknown, ImportExportAttributeName.Unknown) { }
 
         public ImportExportAttribute(string label, DataDirection dir, bool isMandatory, int keyGroup) : this(label, dir, isMandatory, keyGroup, ComplianceRegion.Unknown, ProductCode.Unknown, ImportExportAttributeName.Unknown) { }
-        public ImportExportAttribute(string label, DataDirection dir, int keyGroup, ImportExportAttributeName attr) : this(label, dir, false, keyGroup, ComplianceRegion.Unknown, ProductCode.Unknown, attr){}
+        public ImportExportAttribute(string label, DataDirection dir, int keyGroup, ImportExportAttributeName attributeName) : this(label, dir, false, keyGroup, ComplianceRegion.Unknown, ProductCode.Unknown, attributeName){}
 
-        public ImportExportAttribute(string label, DataDirection dir, int keyGroup, ComplianceRegion region, ImportExportAttributeName attr) : this(label, dir, false, keyGroup, region, ProductCode.Unknown, attr) {}
-        public ImportExportAttribute(string label, DataDirection dir, int keyGroup, ComplianceRegion region, ProductCode product, ImportExportAttributeName attr) : this(label, dir, false, keyGroup, region, product, attr) {}
-        public ImportExportAttribute(string label, DataDirection dir, int keyGroup, ProductCode product, ImportExportAttributeName attr) : this(label, dir, false, keyGroup, ComplianceRegion.Unknown, product,  attr) {}
-        public ImportExportAttribute(string label, int keyGroup, ProductCode product, ImportExportAttributeName attr) : this(label, DataDirection.Both, false, keyGroup, ComplianceRegion.Unknown, product, attr) { }
-        public ImportExportAttribute(string label, ProductCode product, ImportExportAttributeName attr) : this(label, DataDirection.Both, false, 0, ComplianceRegion.Unknown, product, attr) { }
+        public ImportExportAttribute(string label, DataDirection dir, int keyGroup, ComplianceRegion region, ImportExportAttributeName attributeName) : this(label, dir, false, keyGroup, region, ProductCode.Unknown, attributeName) {}
+        public ImportExportAttribute(string label, DataDirection dir, int keyGroup, ComplianceRegion region, ProductCode product, ImportExportAttributeName attributeName) : this(label, dir, false, keyGroup, region, product, attributeName) {}
+        public ImportExportAttribute(string label, DataDirection dir, int keyGroup, ProductCode product, ImportExportAttributeName attributeName) : this(label, dir, false, keyGroup, ComplianceRegion.Unknown, product,  attributeName) {}
+        public ImportExportAttribute(string label, int keyGroup, ProductCode product, ImportExportAttributeName attributeName) : this(label, DataDirection.Both, false, keyGroup, ComplianceRegion.Unknown, product, attributeName) { }
+        public ImportExportAttribute(string label, ProductCode product, ImportExportAttributeName attributeName) : this(label, DataDirection.Both, false, 0, ComplianceRegion.Unknown, product, attributeName) { }
 
-        public ImportExportAttribute(string label, bool isMandatory, ProductCode product, ImportExportAttributeName attr) : this(label, DataDirection.Both, isMandatory, 0, ComplianceRegion.Unknown, product, attr) { }
-        public ImportExportAttribute(string label, ComplianceRegion region, ImportExportAttributeName attr) : this(label, DataDirection.Both, false, 0, region, ProductCode.Unknown, attr) { }
-        public ImportExportAttribute(string label, ComplianceRegion region, ProductCode product, ImportExportAttributeName attr) : this(label, DataDirection.Both, false, 0, region, product, attr) { }
+        public ImportExportAttribute(string label, bool isMandatory, ProductCode product, ImportExportAttributeName attributeName) : this(label, DataDirection.Both, isMandatory, 0, ComplianceRegion.Unknown, product, attributeName) { }
+        public ImportExportAttribute(string label, ComplianceRegion region, ImportExportAttributeName attributeName) : this(label, DataDirection.Both, false, 0, region, ProductCode.Unknown, attributeName) { }
+        public ImportExportAttribute(string label, ComplianceRegion region, ProductCode product, ImportExportAttributeName attributeName) : this(label, DataDirection.Both, false, 0, region, product, attributeName) { }
 
         /// <summary>
         /// Every other constructor forwards here, so a new field needs assigning only in this one.

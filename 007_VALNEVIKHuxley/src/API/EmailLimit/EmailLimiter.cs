@@ -1,10 +1,6 @@
 using System.Collections.Generic;
-using VALNEVIK.Core.Logging;
-using VALNEVIK.Huxley.API.Authentication;
-using VALNEVIK.Huxley.API.Authentication.CAU;
 using VALNEVIK.Huxley.API.Core.Validation;
 using VALNEVIK.Huxley.API.Entities.Notification;
-using VALNEVIK.Huxley.API.LogTable;
 using Newtonsoft.Json;
 
 namespace VALNEVIK.Huxley.API.EmailLimit

@@ -1,5 +1,4 @@
 using System;
-using VALNEVIK.Huxley.API.Utilities.Resources;
 
 namespace VALNEVIK.Huxley.API.Entities
 {

@@ -3,7 +3,6 @@ using VALNEVIK.Huxley.API.Core;
 using VALNEVIK.Huxley.API.ValueObjects;
 using VALNEVIK.Huxley.API.Entities.Lines;
 using VALNEVIK.Huxley.API.Configuration;
-using VALNEVIK.Huxley.API.Core.CLSCompliance;
 
 namespace VALNEVIK.Huxley.API.Entities
 {

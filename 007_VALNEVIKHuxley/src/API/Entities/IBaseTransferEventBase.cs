@@ -1,5 +1,4 @@
 using VALNEVIK.Huxley.API.Core;
-using VALNEVIK.Huxley.API.Core.CLSCompliance;
 using VALNEVIK.Huxley.API.ValueObjects;
 
 namespace VALNEVIK.Huxley.API.Entities

@@ -1,11 +1,9 @@
 namespace VALNEVIK.Huxley.API.Entities
 {
-    using VALNEVIK.Huxley.API.Helpers;
     using VALNEVIK.Huxley.API.ValueObjects;
     using System;
     using System.Collections.Generic;
     using VALNEVIK.Huxley.API.Entities.PayrollAU;
-    using VALNEVIK.Huxley.API.Entities.PayrollNZ;
     using VALNEVIK.Huxley.API.Core;
 
     /// <summary>
@@ -189,7 +187,7 @@ namespace VALNEVIK.Huxley.API.Entities
         /// Gets the standard pay.
         /// </summary>
         /// <value>The standard pay.</value>
-        IList<IEmployeePayrollDetailsLineBase> StandardPay { get; }
+        IList<Projections.IEmployeePayrollDetailsLineBase> StandardPay { get; }
 
         /// <summary>
         /// Gets or sets the termination details.

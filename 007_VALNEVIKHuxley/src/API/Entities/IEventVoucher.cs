@@ -3,7 +3,6 @@ namespace VALNEVIK.Huxley.API.Entities
     using VALNEVIK.Huxley.API.Configuration;
     using VALNEVIK.Huxley.API.Core;
     using VALNEVIK.Huxley.API.Enums;
-    using VALNEVIK.Huxley.API.Helpers;
     using VALNEVIK.Huxley.API.ValueObjects;
     using System;
     using System.Xml.Serialization;

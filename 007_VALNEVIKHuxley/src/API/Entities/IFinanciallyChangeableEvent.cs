@@ -5,7 +5,6 @@ namespace VALNEVIK.Huxley.API.Entities
 
     using VALNEVIK.Huxley.API.Enums;
 
-    using VALNEVIK.Huxley.API.Helpers;
     using VALNEVIK.Huxley.API.ValueObjects;
 
 

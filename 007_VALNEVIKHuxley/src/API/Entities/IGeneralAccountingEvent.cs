@@ -4,7 +4,6 @@ namespace VALNEVIK.Huxley.API.Entities
     using VALNEVIK.Huxley.API.Core;
 
 
-    using VALNEVIK.Huxley.API.Helpers;
     using System.Collections.Generic;
 
     /// <summary>

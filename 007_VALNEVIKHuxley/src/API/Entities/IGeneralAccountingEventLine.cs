@@ -4,7 +4,6 @@ namespace VALNEVIK.Huxley.API.Entities
 
     using VALNEVIK.Huxley.API.Entities.Lines;
 
-    using VALNEVIK.Huxley.API.Helpers;
     using System.ComponentModel;
     using System.Xml.Serialization;
 

@@ -1,7 +1,6 @@
 namespace VALNEVIK.Huxley.API.Entities
 {
     using VALNEVIK.Huxley.API.Core;
-    using VALNEVIK.Huxley.API.Exceptions;
     using System.ComponentModel;
 
     /// <summary>

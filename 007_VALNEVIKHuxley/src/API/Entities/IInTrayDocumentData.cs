@@ -5,7 +5,6 @@ namespace VALNEVIK.Huxley.API.Entities
 
     using VALNEVIK.Huxley.API.Core;
 
-    using VALNEVIK.Huxley.API.Framework.Serialization;
 
     /// <summary>
     /// Interface IInTrayDocumentData and all of it's related (property, method, interface).

@@ -2,7 +2,6 @@ namespace VALNEVIK.Huxley.API.Entities
 {
     using VALNEVIK.Huxley.API.Core;
 
-    using VALNEVIK.Huxley.API.Framework.Serialization;
 
     /// <summary>
     /// Interface IInTrayDocumentLineItem and all of it's related (property, method, interface).

@@ -4,7 +4,6 @@ namespace VALNEVIK.Huxley.API.Entities
 
     using VALNEVIK.Huxley.API.Core;
 
-    using VALNEVIK.Huxley.API.Framework.Serialization;
 
     /// <summary>
     /// Interface IInTrayDocumentUploadToS3Info and all of it's related (property, method, interface).

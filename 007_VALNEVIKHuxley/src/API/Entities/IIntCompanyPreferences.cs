@@ -2,7 +2,6 @@ namespace VALNEVIK.Huxley.API.Entities
 {
     using VALNEVIK.Huxley.API.Core;
     using VALNEVIK.Huxley.API.Enums;
-    using VALNEVIK.Huxley.API.Exceptions;
     using VALNEVIK.Huxley.API.ValueObjects;
     using System;
     using System.Xml.Serialization;

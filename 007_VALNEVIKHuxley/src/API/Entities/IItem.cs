@@ -4,16 +4,8 @@ using System.ServiceModel;
 using System.Security.Permissions;
 
 using VALNEVIK.Huxley.API.Core;
-using VALNEVIK.Huxley.API.Entities.BusinessManager;
-using VALNEVIK.Huxley.API.Tools.Internal;
 using VALNEVIK.Huxley.API.Configuration;
 using VALNEVIK.Huxley.FrameworkAPI;
-using VALNEVIK.Huxley.API.Session;
-using VALNEVIK.Huxley.API.DataSource;
-using MYOT = VALNEVIK.Huxley.FrameworkAPI.EntityDefinition.EntityDefinitionCache.EntityDefinitionAttributeName;
-using VALNEVIK.Huxley.API.Entities.Extensions;
-using VALNEVIK.Huxley.API.ExceptionManagement;
-using VALNEVIK.Huxley.FrameworkAPI.HistoryManager;
 
 
 namespace VALNEVIK.Huxley.API.Entities

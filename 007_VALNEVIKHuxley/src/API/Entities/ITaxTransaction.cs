@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using VALNEVIK.Huxley.API.Collections;
 using VALNEVIK.Huxley.API.Core;
 
 namespace VALNEVIK.Huxley.API.Entities

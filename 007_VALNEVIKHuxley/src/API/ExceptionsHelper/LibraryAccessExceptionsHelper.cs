@@ -66,14 +66,14 @@ namespace VALNEVIK.Huxley.API.ExceptionsHelper
             }
             catch (FaultException ex)
             {
-                // When the fault name matches none of the known types, this returns without
-                // throwing and the original fault is swallowed.
+                // A fault whose name matches none of the known types is rethrown as it came.
                 ThrowLibraryWrappedException(ex);
+                throw;
             }
         }
 
         /// <summary>
-        /// If the action throws and the fault is swallowed, the caller gets default(T).
+        /// Returns what the action returns; a fault it throws comes back as the matching exception.
         /// </summary>
         public static T HandleLibraryException<T>(Func<T> executeInTryBlock)
         {

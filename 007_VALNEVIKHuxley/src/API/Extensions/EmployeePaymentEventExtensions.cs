@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using VALNEVIK.Huxley.API.Entities.PayrollAU;
-using VALNEVIK.Huxley.API.Projections.PayrollAU;
 using FinancialLineFunctions = System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Entities.PayrollAU.IEmployeePaymentEventFinancialLine>;
 
 namespace VALNEVIK.Huxley.API.Extensions

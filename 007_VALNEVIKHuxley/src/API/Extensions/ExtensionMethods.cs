@@ -158,33 +158,33 @@ namespace VALNEVIK.Huxley.API.Extensions
             switch (employeePayrollDetailsLineBase.Type)
             {
                 case EmployeePayrollDetailsLineTypes.DetailsLine:
-                    return (employeePayrollDetailsLineBase as IEmployeePayrollDetailsWagesLine).WagesPayrollCategoryId;
+                    return (employeePayrollDetailsLineBase as Projections.IEmployeePayrollDetailsWagesLine).WagesPayrollCategoryId;
                 case EmployeePayrollDetailsLineTypes.TaxLineLine:
-                    return (employeePayrollDetailsLineBase as IEmployeePayrollDetailsTaxLine).TaxPayrollCategoryId;
+                    return (employeePayrollDetailsLineBase as Projections.IEmployeePayrollDetailsTaxLine).TaxPayrollCategoryId;
                 case EmployeePayrollDetailsLineTypes.DeductionLine:
-                    return (employeePayrollDetailsLineBase as IEmployeePayrollDetailsDeductionLine).DeductionPayrollCategoryId;
+                    return (employeePayrollDetailsLineBase as Projections.IEmployeePayrollDetailsDeductionLine).DeductionPayrollCategoryId;
                 case EmployeePayrollDetailsLineTypes.UserDefinedDeductionLine:
-                    return (employeePayrollDetailsLineBase as IEmployeePayrollDetailsUserDefinedDeductionLine).DeductionPayrollCategoryId;
+                    return (employeePayrollDetailsLineBase as Projections.IEmployeePayrollDetailsUserDefinedDeductionLine).DeductionPayrollCategoryId;
                 case EmployeePayrollDetailsLineTypes.EntitlementLine:
-                    return (employeePayrollDetailsLineBase as IEmployeePayrollDetailsEntitlementLine).EntitlementPayrollCategoryId;
+                    return (employeePayrollDetailsLineBase as Projections.IEmployeePayrollDetailsEntitlementLine).EntitlementPayrollCategoryId;
                 case EmployeePayrollDetailsLineTypes.UserDefinedEntitlementLine:
-                    return (employeePayrollDetailsLineBase as IEmployeePayrollDetailsUserDefinedEntitlementLine).EntitlementPayrollCategoryId;
+                    return (employeePayrollDetailsLineBase as Projections.IEmployeePayrollDetailsUserDefinedEntitlementLine).EntitlementPayrollCategoryId;
                 case EmployeePayrollDetailsLineTypes.ExpensesLine:
-                    return (employeePayrollDetailsLineBase as IEmployeePayrollDetailsExpenseLine).ExpensePayrollCategoryId;
+                    return (employeePayrollDetailsLineBase as Projections.IEmployeePayrollDetailsExpenseLine).ExpensePayrollCategoryId;
                 case EmployeePayrollDetailsLineTypes.HourlyWagesLine:
-                    return (employeePayrollDetailsLineBase as IEmployeePayrollDetailsHourlyWagesLine).HourlyWagesPayrollCategoryId;
+                    return (employeePayrollDetailsLineBase as Projections.IEmployeePayrollDetailsHourlyWagesLine).HourlyWagesPayrollCategoryId;
                 case EmployeePayrollDetailsLineTypes.SuperannuationExpenseLine:
-                    return (employeePayrollDetailsLineBase as IEmployeePayrollDetailsSuperannuationExpenseLine).SuperannuationExpensePayrollCategoryId;
+                    return (employeePayrollDetailsLineBase as Projections.IEmployeePayrollDetailsSuperannuationExpenseLine).SuperannuationExpensePayrollCategoryId;
                 case EmployeePayrollDetailsLineTypes.SuperannuationDeductionBeforeTaxLine:
-                    return (employeePayrollDetailsLineBase as IEmployeePayrollDetailsSuperannuationDeductionBeforeTaxLine).SuperannuationDeductionBeforeTaxPayrollCategoryId;
+                    return (employeePayrollDetailsLineBase as Projections.IEmployeePayrollDetailsSuperannuationDeductionBeforeTaxLine).SuperannuationDeductionBeforeTaxPayrollCategoryId;
                 case EmployeePayrollDetailsLineTypes.SuperannuationDeductionAfterTaxLine:
-                    return (employeePayrollDetailsLineBase as IEmployeePayrollDetailsSuperannuationDeductionAfterTaxLine).SuperannuationDeductionAfterTaxPayrollCategoryId;
+                    return (employeePayrollDetailsLineBase as Projections.IEmployeePayrollDetailsSuperannuationDeductionAfterTaxLine).SuperannuationDeductionAfterTaxPayrollCategoryId;
                 case EmployeePayrollDetailsLineTypes.UserDefinedSuperannuationExpenseLine:
-                    return (employeePayrollDetailsLineBase as IEmployeePayrollDetailsUserDefinedSuperannuationExpenseLine).SuperannuationExpensePayrollCategoryId;
+                    return (employeePayrollDetailsLineBase as Projections.IEmployeePayrollDetailsUserDefinedSuperannuationExpenseLine).SuperannuationExpensePayrollCategoryId;
                 case EmployeePayrollDetailsLineTypes.UserDefinedSuperannuationDeductionBeforeTaxLine:
-                    return (employeePayrollDetailsLineBase as IEmployeePayrollDetailsUserDefinedSuperannuationDeductionBeforeTaxLine).SuperannuationDeductionBeforeTaxPayrollCategoryId;
+                    return (employeePayrollDetailsLineBase as Projections.IEmployeePayrollDetailsUserDefinedSuperannuationDeductionBeforeTaxLine).SuperannuationDeductionBeforeTaxPayrollCategoryId;
                 case EmployeePayrollDetailsLineTypes.UserDefinedSuperannuationDeductionAfterTaxLine:
-                    return (employeePayrollDetailsLineBase as IEmployeePayrollDetailsUserDefinedSuperannuationDeductionAfterTaxLine).SuperannuationDeductionAfterTaxPayrollCategoryId;
+                    return (employeePayrollDetailsLineBase as Projections.IEmployeePayrollDetailsUserDefinedSuperannuationDeductionAfterTaxLine).SuperannuationDeductionAfterTaxPayrollCategoryId;
                 default:
                     // Type values with no case here are rejected rather than given a default id.
                     throw new ArgumentOutOfRangeException(

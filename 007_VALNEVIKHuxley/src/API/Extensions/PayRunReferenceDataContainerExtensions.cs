@@ -23,8 +23,8 @@ namespace VALNEVIK.Huxley.API.Extensions
 
 			var lines = employeePayrollDetails.StandardPay;
 
-			var standardEntitlementIds = lines.OfType<IEmployeePayrollDetailsEntitlementLine>().Select(a => a.EntitlementPayrollCategoryId);
-			var customEntitlementIds = lines.OfType<IEmployeePayrollDetailsUserDefinedEntitlementLine>().Select(a => a.EntitlementPayrollCategoryId);
+			var standardEntitlementIds = lines.OfType<Projections.IEmployeePayrollDetailsEntitlementLine>().Select(a => a.EntitlementPayrollCategoryId);
+			var customEntitlementIds = lines.OfType<Projections.IEmployeePayrollDetailsUserDefinedEntitlementLine>().Select(a => a.EntitlementPayrollCategoryId);
 
 			// Standard and user-defined entitlement lines are merged. The list is materialised
 			// once because it is searched for every category below.

@@ -1,6 +1,5 @@
 namespace VALNEVIK.Huxley.API.MSuper
 {
-    using VALNEVIK.Huxley.API.Util;
 
     /// <summary>
     /// Token, code and status for one bank account verification.

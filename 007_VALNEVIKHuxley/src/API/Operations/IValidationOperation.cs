@@ -4,6 +4,11 @@ using System.Collections.Generic;
 
 namespace VALNEVIK.Huxley.API.Operations
 {
+    /// <summary>Represents a validation operation whatever the type of instance it validates.</summary>
+    public interface IValidationOperation
+    {
+    }
+
     /// <summary>Represents a validation operation.</summary>
     /// <typeparam name="TInstance">The Type of instance to validate.</typeparam>
     public interface IValidationOperation<TInstance> : IValidationOperation, IValidationOperationSummary

@@ -12,7 +12,7 @@ namespace VALNEVIK.Huxley.API.Projections
     public interface IPayRunDocument : IAggregateRoot, IBusinessObject, IDomainObject, IEntity, IRowVersion
     {
         IPayRunParameters PayRunParameters { get; set; }
-        IPayRun PayRun { get; set; }
+        VALNEVIK.Huxley.API.DTO.IPayRun PayRun { get; set; }
         IList<IEmployeePaymentTemplate> EmployeePaymentTemplates { get; set; }
         IPayRunReferenceDataContainer ReferenceDataContainer { get; set; }
         IList<ITimesheetEntryCalculationProjection> UnprocessedTimesheetSelections { get; set; }

@@ -7,7 +7,6 @@ using VALNEVIK.Huxley.API.Entities;
 using VALNEVIK.Huxley.API.Entities.Lines;
 using VALNEVIK.Huxley.API.Enums;
 using VALNEVIK.Huxley.ApplicationServices.Container.API;
-using VALNEVIK.Huxley.API.Configuration.EFileService;
 using VALNEVIK.Huxley.Presentation.API.PresentationEntities;
 
 namespace VALNEVIK.Huxley.ApplicationServices.Container

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using VALNEVIK.Huxley.API.ApplicationServices.Container;
 using VALNEVIK.Huxley.API.Configuration;
-using VALNEVIK.Huxley.API.Configuration.EFileService;
 using VALNEVIK.Huxley.API.Core.Validation;
 using VALNEVIK.Huxley.API.Entities;
 using VALNEVIK.Huxley.API.Entities.Lines;

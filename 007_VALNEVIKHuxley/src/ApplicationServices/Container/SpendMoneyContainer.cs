@@ -5,7 +5,6 @@ using VALNEVIK.Huxley.API.Entities;
 using VALNEVIK.Huxley.API.Core.Validation;
 using VALNEVIK.Huxley.API.Core;
 using VALNEVIK.Huxley.ApplicationServices.Container.API;
-using VALNEVIK.Huxley.API.Core.Exceptions;
 using VALNEVIK.Huxley.API.Enums;
 
 namespace VALNEVIK.Huxley.ApplicationServices.Container

@@ -1,12 +1,9 @@
 using VALNEVIK.Huxley.API;
 using VALNEVIK.Huxley.API.Core;
-using VALNEVIK.Huxley.API.Core.Exceptions;
 using VALNEVIK.Huxley.API.Core.Validation;
 using VALNEVIK.Huxley.API.Entities.PayrollAU;
-using VALNEVIK.Huxley.API.Entities.PayrollUS;
 using VALNEVIK.Huxley.API.Enums;
 using VALNEVIK.Huxley.API.ValueObjects;
-using VALNEVIK.Huxley.API.ValueObjects.PayrollUS;
 using VALNEVIK.Huxley.ApplicationServices.Container.API;
 using System;
 using System.Collections.Generic;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using VALNEVIK.Huxley.API.Entities;
 using VALNEVIK.Huxley.API.Entities.TimeBilling;
 using VALNEVIK.Huxley.ApplicationServices.Container.API;
-using VALNEVIK.Huxley.API.Core.Exceptions;
 using VALNEVIK.Huxley.API.Core;
 using VALNEVIK.Huxley.Presentation.API.PresentationEntities;
 

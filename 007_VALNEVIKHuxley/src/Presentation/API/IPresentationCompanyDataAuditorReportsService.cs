@@ -1,8 +1,6 @@
 using System;
 using VALNEVIK.Huxley.API.Services.Core;
 using System.ServiceModel;
-using VALNEVIK.Huxley.Presentation.API.Reporting.Reports.CodeReports;
-using VALNEVIK.Huxley.Presentation.API.Reporting.Reports.CompanyDataAuditor;
 
 namespace VALNEVIK.Huxley.Presentation.API
 {

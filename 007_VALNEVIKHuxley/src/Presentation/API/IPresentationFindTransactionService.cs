@@ -3,7 +3,6 @@ using VALNEVIK.Huxley.API;
 using VALNEVIK.Huxley.API.Services.Core;
 using System;
 using System.ServiceModel;
-using VALNEVIK.Huxley.Presentation.API.Reporting.Reports.CompanyFileTasks;
 using VALNEVIK.Huxley.Presentation.API.PresentationEntities;
 using VALNEVIK.Huxley.API.Enums;
 

@@ -32,10 +32,10 @@ namespace VALNEVIK.Huxley.Presentation.API
         IEnumerable<IWagesPayrollCategorySummary> GetWagesPayrollCategorySummary();
 
         [OperationContract(Name = "GetSuperannuationPayrollCategorySummary()")]
-        IEnumerable<ISuperannuationPayrollCategorySummary> GetSuperannuationPayrollCategorySummary();
+        IEnumerable<VALNEVIK.Huxley.Presentation.API.PresentationEntities.ISuperannuationPayrollCategorySummary> GetSuperannuationPayrollCategorySummary();
 
         [OperationContract(Name = "GetDeductionPayrollCategorySummary()")]
-        IEnumerable<IDeductionPayrollCategorySummary> GetDeductionPayrollCategorySummary();
+        IEnumerable<VALNEVIK.Huxley.Presentation.API.PresentationEntities.IDeductionPayrollCategorySummary> GetDeductionPayrollCategorySummary();
 
         [OperationContract(Name = "GetEntitlementsPayrollCategorySummary()")]
         IEnumerable<IEntitlementsPayrollCategorySummary> GetEntitlementsPayrollCategorySummary();

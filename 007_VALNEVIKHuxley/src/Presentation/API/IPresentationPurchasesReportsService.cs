@@ -2,20 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.ServiceModel;
 
-using VALNEVIK.Huxley.API.Aspect;
-using VALNEVIK.Huxley.API.Entities.Interface;
 using VALNEVIK.Huxley.API.Enums;
-using VALNEVIK.Huxley.API.Helpers;
 using VALNEVIK.Huxley.API.Services;
 using VALNEVIK.Huxley.API.Services.Core;
-using VALNEVIK.Huxley.API.Workflows;
-using VALNEVIK.Huxley.API.Workflows.Parameter;
-using VALNEVIK.Huxley.Business.Sales;
-using VALNEVIK.Huxley.Data.EFModel.Context.EntityFramework.Contracts;
-using VALNEVIK.Huxley.Entities.Interface;
 using VALNEVIK.Huxley.Presentation.API.Reporting.Reports.Purchases;
-using VALNEVIK.Huxley.SQLBuilder.Purchases;
-using VALNEVIK.Huxley.SQLBuilder.Sales;
 
 namespace VALNEVIK.Huxley.Presentation.API
 {

@@ -4,29 +4,15 @@ using System.Diagnostics.CodeAnalysis;
 using System.Linq;
 using System.ServiceModel;
 
-using VALNEVIK.Huxley.API.Aspect;
 using VALNEVIK.Huxley.API.Entities;
-using VALNEVIK.Huxley.API.Entities.Interface;
 using VALNEVIK.Huxley.API.Enums;
 using VALNEVIK.Huxley.API.Services;
 using VALNEVIK.Huxley.API.Services.Core;
-using VALNEVIK.Huxley.API.Workflows;
-using VALNEVIK.Huxley.API.Workflows.Parameter;
-using VALNEVIK.Huxley.Business.AccountingTransaction;
-using VALNEVIK.Huxley.Business.Headers;
-using VALNEVIK.Huxley.Business.Purchase;
-using VALNEVIK.Huxley.Business.PurchaseOrder;
-using VALNEVIK.Huxley.Business.Sales;
-using VALNEVIK.Huxley.Data.EFModel.Context.EntityFramework.Contracts;
-using VALNEVIK.Huxley.Entities.DTO;
-using VALNEVIK.Huxley.Entities.Interface;
 using VALNEVIK.Huxley.Presentation.API.PresentationEntities;
 using VALNEVIK.Huxley.Presentation.API.Reporting.Forms;
 using VALNEVIK.Huxley.Presentation.API.Reporting.Forms.Cheque.LaserCheque;
 using VALNEVIK.Huxley.Presentation.API.Reporting.Forms.PurchaseOrders;
 using VALNEVIK.Huxley.Presentation.API.Reporting.Forms.RemittanceAdvice;
-using VALNEVIK.Huxley.Presentation.Non.API.PresentationEntities;
-using VALNEVIK.Huxley.SQLBuilder.Purchases;
 
 namespace VALNEVIK.Huxley.Presentation.API
 {

@@ -1,14 +1,9 @@
 using System.Collections.Generic;
 using System.ServiceModel;
-using VALNEVIK.Huxley.API.Aspect;
 using VALNEVIK.Huxley.API.Entities;
-using VALNEVIK.Huxley.API.Entities.Interface;
 using VALNEVIK.Huxley.API.Services;
 using VALNEVIK.Huxley.API.Services.Core;
-using VALNEVIK.Huxley.API.Workflows;
-using VALNEVIK.Huxley.API.Workflows.Parameter;
 using VALNEVIK.Huxley.Presentation.API.PresentationEntities;
-using VALNEVIK.Huxley.SQLBuilder.ReportablePayments;
 
 namespace VALNEVIK.Huxley.Presentation.API
 {

@@ -2,11 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.ServiceModel;
 
-using VALNEVIK.Huxley.API.Aspect;
 using VALNEVIK.Huxley.API.Enums;
 using VALNEVIK.Huxley.API.Services.Core;
 using VALNEVIK.Huxley.Presentation.API.Reporting.Reports.Sales;
-using VALNEVIK.Huxley.SQLBuilder.Sales;
 
 namespace VALNEVIK.Huxley.Presentation.API
 {

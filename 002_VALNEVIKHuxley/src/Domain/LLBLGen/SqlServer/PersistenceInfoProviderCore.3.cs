@@ -1,5 +1,4 @@
 using System;
-using VALNEVIK.Huxley.Domain.LLBLGen.FactoryClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
 namespace VALNEVIK.Huxley.Domain.LLBLGen.SqlServer

@@ -1,6 +1,5 @@
 namespace VALNEVIK.Huxley.API.ApplicationServices.Container
 {
-    using VALNEVIK.Huxley.Library.API.Core;
     
     /// <summary>
     /// IMultiLocation Interface

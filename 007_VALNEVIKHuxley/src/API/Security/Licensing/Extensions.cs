@@ -4,8 +4,8 @@ namespace VALNEVIK.Huxley.API.Security.Licensing
     {
         public static bool IsReadOnly(this ReadOnlyStatus @this)
         {
-            // Any status other than None counts as read-only, including members added later.
-            return @this != ReadOnlyStatus.None;
+            // Any status other than NotReadOnly counts as read-only, including members added later.
+            return @this != ReadOnlyStatus.NotReadOnly;
         }
     }
 }

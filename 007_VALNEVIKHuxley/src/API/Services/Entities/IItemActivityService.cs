@@ -3,7 +3,6 @@ using VALNEVIK.Huxley.API.Services.Core;
 using System;
 using System.ServiceModel;
 using VALNEVIK.Huxley.API.Core;
-using QueriesEngine.Huxley.Definitions;
 
 namespace VALNEVIK.Huxley.API.Services.Entities
 {

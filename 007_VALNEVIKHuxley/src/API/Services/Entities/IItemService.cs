@@ -6,10 +6,6 @@ using VALNEVIK.Huxley.API.Services.Core;
 using VALNEVIK.Huxley.API.Core;
 using VALNEVIK.Huxley.VersionIndependent.Utilities;
 using VALNEVIK.Huxley.API.Enums;
-using QueriesEngine.Huxley.Definitions;
-using QueriesEngine.Huxley.Definitions.Factories;
-using VALNEVIK.Huxley.API.Services.Entities.Infrastructure;
-using Huxley.Library.API.Services.PeriodicValue.Infrastructure;
 
 namespace VALNEVIK.Huxley.API.Services.Entities
 {
@@ -52,7 +48,7 @@ namespace VALNEVIK.Huxley.API.Services.Entities
 		/// one the service opens.
 		/// </summary>
 		[OperationContract(Name="GetItemByIds(IDataSession, System.Int32[])")]
-		IEnumerable<IItem> GetItemByIds(Core.IDataSession ds, int[] itemId);
+		IEnumerable<IItem> GetItemByIds(VALNEVIK.Huxley.API.Core.IDataSession ds, int[] itemId);
 
 		/// <summary>
 		/// MakePurchased, MakeSold and MakeInventoried each take a flag and return an item. Callers

@@ -3,7 +3,6 @@ using VALNEVIK.Huxley.API.Services.Core;
 using System;
 using System.Collections.Generic;
 using System.ServiceModel;
-using QueriesEngine.Huxley.Definitions;
 
 namespace VALNEVIK.Huxley.API.Services.Entities
 {

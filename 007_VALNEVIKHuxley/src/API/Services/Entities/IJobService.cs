@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.ServiceModel;
 using VALNEVIK.Huxley.API.Core;
-using QueriesEngine.Huxley.Definitions;
 
 namespace VALNEVIK.Huxley.API.Services.Entities
 {

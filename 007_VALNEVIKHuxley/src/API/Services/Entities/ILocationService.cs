@@ -1,6 +1,5 @@
 using VALNEVIK.Huxley.API.Entities;
 using VALNEVIK.Huxley.API.Services.Core;
-using QueriesEngine.Huxley.Definitions;
 using System;
 using System.ServiceModel;
 

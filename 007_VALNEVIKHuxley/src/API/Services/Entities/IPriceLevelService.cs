@@ -4,7 +4,6 @@ using System;
 using System.ServiceModel;
 using VALNEVIK.Huxley.API.Core;
 using VALNEVIK.Huxley.API.Enums;
-using QueriesEngine.Huxley.Definitions;
 
 namespace VALNEVIK.Huxley.API.Services.Entities
 {

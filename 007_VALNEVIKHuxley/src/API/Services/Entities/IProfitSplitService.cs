@@ -5,8 +5,6 @@ using VALNEVIK.Huxley.API.Services.Core;
 using VALNEVIK.Huxley.API.Enums;
 using VALNEVIK.Huxley.API.Entities.ProfitSplit;
 using VALNEVIK.Huxley.Presentation.API.PresentationEntities;
-using VALNEVIK.Huxley.Presentation.API.Services;
-using QueriesEngine.Huxley.Definitions;
 
 namespace VALNEVIK.Huxley.API.Services.Entities
 {

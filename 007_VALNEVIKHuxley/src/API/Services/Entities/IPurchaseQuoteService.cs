@@ -2,7 +2,6 @@ using VALNEVIK.Huxley.API.Entities;
 using VALNEVIK.Huxley.API.Entities.Lines;
 using VALNEVIK.Huxley.API.Enums;
 using VALNEVIK.Huxley.API.Services.Core;
-using QueriesEngine.Huxley.Definitions;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -3,7 +3,6 @@ using VALNEVIK.Huxley.API.Services.Core;
 using System.ServiceModel;
 using VALNEVIK.Huxley.API.Core;
 using VALNEVIK.Huxley.API.Enums;
-using QueriesEngine.Huxley.Definitions;
 using VALNEVIK.Huxley.API.Entities.Lines;
 
 namespace VALNEVIK.Huxley.API.Services.Entities

@@ -5,7 +5,6 @@ namespace VALNEVIK.Huxley.API.Services.Entities
 
     using VALNEVIK.Huxley.API.Entities;
     using VALNEVIK.Huxley.API.Services.Core;
-    using VALNEVIK.Huxley.API.Services.Core.Attributes;
 
     /// <summary>
     /// Service contract defining CRUD operations for the business object <see cref="ITaxCode"/>.

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.ServiceModel;
-using VALNEVIK.Huxley.API.Core.Query.Criteria;
 using VALNEVIK.Huxley.API.Entities;
 using VALNEVIK.Huxley.API.Entities.Lines;
 using VALNEVIK.Huxley.API.Enums;

@@ -1,5 +1,4 @@
 using System.ServiceModel;
-using VALNEVIK.Huxley.API.Core.Query.Criteria;
 using VALNEVIK.Huxley.API.Entities;
 using VALNEVIK.Huxley.API.Entities.PayrollAU;
 using VALNEVIK.Huxley.API.Services.Core;

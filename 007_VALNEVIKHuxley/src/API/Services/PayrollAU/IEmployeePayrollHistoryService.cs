@@ -2,7 +2,6 @@ namespace VALNEVIK.Huxley.API.Services.PayrollAU;
 
 using System;
 using System.ServiceModel;
-using VALNEVIK.Huxley.API.DataPackages;
 using VALNEVIK.Huxley.API.Entities;
 using VALNEVIK.Huxley.API.Entities.PayrollAU;
 using VALNEVIK.Huxley.API.Services.Core;

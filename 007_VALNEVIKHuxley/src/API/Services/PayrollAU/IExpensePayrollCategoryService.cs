@@ -1,7 +1,6 @@
 namespace VALNEVIK.Huxley.API.Services.PayrollAU;
 
 using System.ServiceModel;
-using VALNEVIK.Huxley.API.DataPackages;
 using VALNEVIK.Huxley.API.Entities;
 using VALNEVIK.Huxley.API.Entities.PayrollAU;
 using VALNEVIK.Huxley.API.Services.Core;

@@ -3,7 +3,6 @@ using System.ServiceModel;
 using VALNEVIK.Huxley.API.Core.Validation;
 using VALNEVIK.Huxley.API.Entities;
 using VALNEVIK.Huxley.API.Services.Core;
-using Huxley.Utilities;
 using VALNEVIK.Huxley.API.Entities.PayrollAU;
 
 namespace VALNEVIK.Huxley.API.Services.PayrollAU

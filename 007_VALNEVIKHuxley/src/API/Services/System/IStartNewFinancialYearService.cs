@@ -3,7 +3,7 @@ using VALNEVIK.Huxley.API.Services.Core;
 using System.Collections.Generic;
 using System.ServiceModel;
 
-namespace VALNEVIK.Huxley.API.Services.System
+namespace VALNEVIK.Huxley.API.Services.SystemServices
 {
 	/// <summary>
 	/// Year rollover. The two overloads differ only in whether warnings are returned.

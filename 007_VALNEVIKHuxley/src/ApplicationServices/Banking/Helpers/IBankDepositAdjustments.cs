@@ -4,7 +4,6 @@ using System.ServiceModel;
 using VALNEVIK.Huxley.API.Core;
 using VALNEVIK.Huxley.API.Core.Validation;
 using VALNEVIK.Huxley.API.Entities;
-using VALNEVIK.Huxley.API.Entities.Banking;
 using VALNEVIK.Huxley.API.Services.Core;
 namespace VALNEVIK.Huxley.ApplicationServices.Banking.Helpers
 {

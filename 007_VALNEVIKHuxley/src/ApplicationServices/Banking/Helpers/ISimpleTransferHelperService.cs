@@ -45,6 +45,6 @@ namespace VALNEVIK.Huxley.ApplicationServices.Banking.Helpers
         ///<param name="simpleEventHelperObject"></param>
         ///<returns></returns>
         [OperationContract(Name = "PreviewJournal(T)")]
-        IEnumerable<API.Entities.IJournalTransaction> PreviewJournal(T simpleEventHelperObject);
+        IEnumerable<global::VALNEVIK.Huxley.API.Entities.IJournalTransaction> PreviewJournal(T simpleEventHelperObject);
     }
 }

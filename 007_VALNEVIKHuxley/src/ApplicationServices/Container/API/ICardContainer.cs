@@ -5,6 +5,7 @@ using VALNEVIK.Huxley.API.Entities.PayrollAU;
 using VALNEVIK.Huxley.API.ObjectStateHashing;
 using VALNEVIK.Huxley.API.ValueObjects;
 using VALNEVIK.Huxley.Presentation.API.PresentationEntities;
+using VALNEVIK.Huxley.API.Core.Validation;
 
 namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 {

@@ -12,7 +12,7 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
     /// </summary>
     public interface IExecutePayRunContainer : IObjectContainer
     {
-        IPayRun PayRun { get; set; }
+        VALNEVIK.Huxley.API.DTO.IPayRun PayRun { get; set; }
 
         IEnumerable<IEmployeePaymentTemplate> EmployeePaymentTemplates { get; set; }
 

@@ -7,7 +7,6 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
     using VALNEVIK.Huxley.API.DTO;
     using VALNEVIK.Huxley.API.Entities;
     using VALNEVIK.Huxley.API.Services.Core;
-    using VALNEVIK.Huxley.Utility.Shared;
 
     /// <summary>
     /// Contract for service layer implementation of <see cref="ILinkExistingBillContainer" />.

@@ -2,8 +2,6 @@ using System.ServiceModel;
 using VALNEVIK.Huxley.API.Core;
 using VALNEVIK.Huxley.API.DTO;
 using VALNEVIK.Huxley.API.Enums.Payroll;
-using VALNEVIK.Huxley.API.Enums.Payroll.WMI;
-using VALNEVIK.Huxley.HoneyBee.API.Services;
 
 namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 {

@@ -30,6 +30,6 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
         /// A decimal, so it can be fractional.
         /// </summary>
         decimal NumberOfPayPeriods { get; }
-        IPayRun PayRun { get; set; }
+        VALNEVIK.Huxley.API.DTO.IPayRun PayRun { get; set; }
     }
 }

@@ -4,7 +4,6 @@ using VALNEVIK.Huxley.API.Core;
 using VALNEVIK.Huxley.API.DTO;
 using VALNEVIK.Huxley.API.Entities;
 using VALNEVIK.Huxley.API.Entities.PayrollAU;
-using VALNEVIK.Huxley.API.Payroll;
 
 namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 {

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.ServiceModel;
 using VALNEVIK.Huxley.API.Core.Validation;
 using VALNEVIK.Huxley.API.Entities;
-using VALNEVIK.Huxley.HoneyBee.API.Services;
 
 namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 {

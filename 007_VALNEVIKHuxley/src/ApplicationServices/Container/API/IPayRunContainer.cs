@@ -4,6 +4,7 @@ using VALNEVIK.Huxley.API.Core.Validation;
 using VALNEVIK.Huxley.API.DTO;
 using VALNEVIK.Huxley.API.Enums;
 using VALNEVIK.Huxley.API.Projections;
+using VALNEVIK.Huxley.API.Entities.PayrollAU;
 
 namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 {
@@ -31,7 +32,7 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
         /// 1) When starting a new Pay Run, this property is null; Not null at startup if Pay Run document already exists. 
         /// 2) To indicate a new Pay Run document has been created and cache state is synch'ed with the document
         /// </summary>
-        IPayRun PayRun { get; set; }
+        VALNEVIK.Huxley.API.DTO.IPayRun PayRun { get; set; }
 
         /// <summary>
         /// Represents Entities from the Library that need to be synchronised with Desktop Client

@@ -8,6 +8,7 @@ using VALNEVIK.Huxley.Utilities;
 using System;
 using System.Collections.Generic;
 using System.ServiceModel;
+using VALNEVIK.Huxley.ApplicationServices.ResetParameters.API;
 
 namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 {

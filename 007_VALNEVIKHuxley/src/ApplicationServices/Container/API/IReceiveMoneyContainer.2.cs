@@ -8,7 +8,6 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
   using VALNEVIK.Huxley.API.Entities.Lines;
   using VALNEVIK.Huxley.API.ObjectStateHashing;
   using VALNEVIK.Huxley.API.Services.Core;
-  using VALNEVIK.Huxley.API.Services.Receiving;
   using VALNEVIK.Huxley.API.ValueObjects;
   using VALNEVIK.Huxley.ApplicationServices.ResetParameters.API;
   using VALNEVIK.Huxley.Presentation.API.PresentationEntities;

@@ -5,9 +5,6 @@ using VALNEVIK.Huxley.API.Core;
 
 using VALNEVIK.Huxley.API.Entities;
 using VALNEVIK.Huxley.API.Enums;
-using VALNEVIK.Huxley.API.Enums.Entities.Lookups;
-using VALNEVIK.Huxley.API.Lookups;
-using VALNEVIK.Huxley.API.Validation;
 using VALNEVIK.Huxley.API.ValueObjects;
 namespace VALNEVIK.Huxley.Presentation.API.PresentationEntities
 {

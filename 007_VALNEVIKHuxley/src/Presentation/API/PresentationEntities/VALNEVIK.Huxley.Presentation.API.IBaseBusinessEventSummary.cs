@@ -1,5 +1,4 @@
 using System;
-using VALNEVIK.Huxley.API.Utilities;
 
 namespace VALNEVIK.Huxley.Presentation.API.PresentationEntities
 {

@@ -1,7 +1,6 @@
 using System;
 using VALNEVIK.Huxley.API.Core;
 using VALNEVIK.Huxley.API.Entities;
-using VALNEVIK.Huxley.API.Management;
 using VALNEVIK.Huxley.API.Security.Licensing;
 using System.Security.Cryptography.X509Certificates;
 using System.Collections.Generic;

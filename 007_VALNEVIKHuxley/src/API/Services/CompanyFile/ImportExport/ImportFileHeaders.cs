@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using VALNEVIK.Huxley.API.Core.Data.Import;
 
 namespace VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport
 {

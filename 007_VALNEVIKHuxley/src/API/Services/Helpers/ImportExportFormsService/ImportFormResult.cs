@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
-using VALNEVIK.Huxley.API.Core.Data;
 using VALNEVIK.Huxley.API.Core.Validation;
-using VALNEVIK.Huxley.API.Localisation;
 using VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport;
 
 namespace VALNEVIK.Huxley.API.Services.Helpers.ImportExportFormsService

@@ -1,5 +1,4 @@
 using VALNEVIK.Huxley.API.Configuration;
-using VALNEVIK.Huxley.API.Entities.Settings;
 using VALNEVIK.Huxley.API.Services.Core;
 using VALNEVIK.Huxley.VersionIndependent.Utilities;
 

@@ -74,7 +74,7 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API.Events
                     // Any failure, including one from building the payload, ends here, so a bad
                     // container loses its event rather than crashing the background thread.
                     _logger.ErrorException(
-                        $"Error while publishing CompanyFileEvent for cfid ${companyFileId}", ex);
+                        $"Error while publishing CompanyFileEvent for cfid {companyFileId}", ex);
                 }
             });
         }

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 
 using VALNEVIK.Huxley.API.Core;
 using VALNEVIK.Huxley.API.Enums;
-using VALNEVIK.Huxley.API.FrameworkServices.Events.API;
 
 namespace VALNEVIK.Huxley.ApplicationServices.Container.API.Events
 {

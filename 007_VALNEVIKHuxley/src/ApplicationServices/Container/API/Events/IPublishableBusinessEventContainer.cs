@@ -1,7 +1,6 @@
 using System;
 
 using VALNEVIK.Huxley.API.Enums;
-using VALNEVIK.Huxley.API.FrameworkServices.Events.API;
 
 namespace VALNEVIK.Huxley.ApplicationServices.Container.API.Events
 {

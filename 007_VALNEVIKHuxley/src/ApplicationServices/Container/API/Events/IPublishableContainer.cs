@@ -1,5 +1,4 @@
 using VALNEVIK.Huxley.API.Enums;
-using VALNEVIK.Huxley.API.FrameworkServices.Events.API;
 
 namespace VALNEVIK.Huxley.ApplicationServices.Container.API.Events
 {

@@ -1,6 +1,5 @@
 using System;
 using VALNEVIK.Huxley.Presentation.API.Reporting.Reports.Common;
-using VALNEVIK.Huxley.Presentation.API.Reporting.Reports.Common.Converter;
 
 namespace VALNEVIK.Huxley.Presentation.API.Reporting.Reports
 {

@@ -1,7 +1,6 @@
 using System;
 using Newtonsoft.Json;
 using VALNEVIK.Huxley.Presentation.API.Reporting.Reports.Common;
-using VALNEVIK.Huxley.Presentation.API.Reporting.Reports.Common.Converter;
 
 namespace VALNEVIK.Huxley.Presentation.API.Reporting.Reports
 {

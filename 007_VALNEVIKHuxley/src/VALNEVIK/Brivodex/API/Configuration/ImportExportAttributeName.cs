@@ -1,4 +1,4 @@
-namespace VALNEVIK.Brivodex.API.Configuration
+namespace VALNEVIK.Huxley.API.Configuration
 {
     /// <summary>
     /// Each member carries an explicit value, so the integer behind a field depends only on its

@@ -1,9 +1,9 @@
 using System;
 using System.Linq;
 using System.Reflection;
-using VALNEVIK.Brivodex.API.Attributes;
+using VALNEVIK.Huxley.API.Attributes;
 
-namespace VALNEVIK.Brivodex.API.Extensions;
+namespace VALNEVIK.Huxley.API.Extensions;
 
 public static class EntityPropertyAttributeExtensions
 {

@@ -1,8 +1,8 @@
 using System;
 using System.Linq;
-using VALNEVIK.Brivodex.API.Projections;
+using VALNEVIK.Huxley.API.Projections;
 
-namespace VALNEVIK.Brivodex.API.Extensions;
+namespace VALNEVIK.Huxley.API.Extensions;
 
 public static class TaxTableExtensions
 {

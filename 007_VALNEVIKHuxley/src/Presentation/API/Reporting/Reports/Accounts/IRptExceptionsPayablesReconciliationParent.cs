@@ -3,10 +3,8 @@ namespace VALNEVIK.Huxley.Presentation.API.Reporting.Reports.Accounts
     #region Using Directives
 
     
-    using VALNEVIK.Huxley.Common.Library.API.Contracts;
-    using VALNEVIK.Huxley.Presentation.API.Managers;
-    using VALNEVIK.Huxley.Presentation.API.Managers.ExceptionReport;
     using VALNEVIK.Huxley.Presentation.API.PresentationEntities;
+    using VALNEVIK.Huxley.API.Core;
 
     #endregion
 

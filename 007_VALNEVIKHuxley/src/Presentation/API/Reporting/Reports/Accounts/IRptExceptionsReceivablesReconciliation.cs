@@ -5,9 +5,6 @@ namespace VALNEVIK.Huxley.Presentation.API.Reporting.Reports.Accounts
     using System;
     
     using VALNEVIK.Huxley.API.Core;
-    using VALNEVIK.Huxley.Common.Library.API.Contracts;
-    using VALNEVIK.Huxley.Presentation.API.Managers;
-    using VALNEVIK.Huxley.Presentation.API.Managers.ExceptionReport;
     using VALNEVIK.Huxley.Presentation.API.PresentationEntities;
 
     #endregion

@@ -6,10 +6,6 @@ namespace VALNEVIK.Huxley.Presentation.API.Reporting.Reports.Accounts
 
     using VALNEVIK.Huxley.API.Core;
     using VALNEVIK.Huxley.API.Entities;
-    using VALNEVIK.Huxley.Common.Library.API.Contracts;
-    using VALNEVIK.Huxley.Presentation.API.Managers;
-    using VALNEVIK.Huxley.Presentation.API.Managers.ExceptionReport;
-    using VALNEVIK.Huxley.Presentation.API.Managers.ExceptionReport.Taxes;
     using VALNEVIK.Huxley.Presentation.API.PresentationEntities;
 
     #endregion

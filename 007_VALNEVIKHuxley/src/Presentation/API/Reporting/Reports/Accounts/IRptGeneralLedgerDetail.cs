@@ -6,7 +6,6 @@ namespace VALNEVIK.Huxley.Presentation.API.Reporting.Reports.Accounts
 
     using VALNEVIK.Huxley.API.Core;
     using VALNEVIK.Huxley.API.Enums;
-    using VALNEVIK.Huxley.Presentation.API.Managers;
     using VALNEVIK.Huxley.Presentation.API.PresentationEntities;
     using VALNEVIK.Huxley.Presentation.API.Reporting.Reports.Jobs;
 

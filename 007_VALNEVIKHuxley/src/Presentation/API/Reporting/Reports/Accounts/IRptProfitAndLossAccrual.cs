@@ -4,7 +4,6 @@ namespace VALNEVIK.Huxley.Presentation.API.Reporting.Reports.Accounts
 
     using VALNEVIK.Huxley.API.Core;
     using VALNEVIK.Huxley.API.Entities;
-    using VALNEVIK.Huxley.Presentation.API.Managers;
     using VALNEVIK.Huxley.Presentation.API.PresentationEntities;
 
     /// <summary>

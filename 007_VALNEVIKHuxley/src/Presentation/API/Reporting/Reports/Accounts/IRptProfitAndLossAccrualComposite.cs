@@ -1,7 +1,6 @@
 namespace VALNEVIK.Huxley.Presentation.API.Reporting.Reports.Accounts
 {
     using System.Collections.Generic;
-    using Managers;
     using Reporting.Reports.Common;
 
     /// <summary>

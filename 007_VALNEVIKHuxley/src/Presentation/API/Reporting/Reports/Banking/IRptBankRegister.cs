@@ -5,11 +5,10 @@ namespace VALNEVIK.Huxley.Presentation.API.Reporting.Reports.Banking
     using System;
     using VALNEVIK.Huxley.API.Core;
     using VALNEVIK.Huxley.API.Entities;
-    using VALNEVIK.Huxley.Common.Library.API.Contracts;
-    using VALNEVIK.Huxley.Presentation.API.Managers;
     using VALNEVIK.Huxley.Presentation.API.PresentationEntities;
     using VALNEVIK.Huxley.Presentation.API.Reporting.Reports.Accounts;
     using VALNEVIK.Huxley.Presentation.API.Reporting.Reports.Common;
+    using VALNEVIK.Huxley.API.Enums;
 
     #endregion
 

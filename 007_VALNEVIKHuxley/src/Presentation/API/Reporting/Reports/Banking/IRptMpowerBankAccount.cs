@@ -3,8 +3,6 @@ namespace VALNEVIK.Huxley.Presentation.API.Reporting.Reports.Banking
     #region Using Directives
 
     using VALNEVIK.Huxley.API.Core;
-    using VALNEVIK.Huxley.Common.Library.API.Contracts;
-    using VALNEVIK.Huxley.Presentation.API.Managers;
     using VALNEVIK.Huxley.Presentation.API.PresentationEntities;
     using VALNEVIK.Huxley.Presentation.API.Reporting.Reports.Accounts;
     using VALNEVIK.Huxley.Presentation.API.Reporting.Reports.Common;

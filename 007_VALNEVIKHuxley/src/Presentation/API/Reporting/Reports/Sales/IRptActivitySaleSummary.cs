@@ -94,37 +94,4 @@ namespace VALNEVIK.Huxley.Presentation.API.Reporting.Reports.Sales
         [DataMember]
         SaleReportType Type { get; }
     }
-
-    /// <summary>
-    /// Numeric values are serialized and must not be renumbered; 4 is not used.
-    /// </summary>
-    public enum SaleReportType
-    {
-        None = 0,
-        Service = 1,
-        Item = 2,
-        Professional = 3,
-        Miscellaneous = 5,
-        Historical = 6
-    }
-
-    /// <summary>
-    /// Used to identify the different types of sales.
-    /// </summary>
-    public enum SaleReportStatus
-    {
-        /// <summary>
-        /// AllInvoices and AllOrders are filter values spanning several statuses.
-        /// </summary>
-        None = 0,
-        CloseInvoice = 1,
-        CreditInvoice = 2,
-        OpenInvoice = 3,        
-        AllInvoices = 4,
-        CloseOrder = 5,
-        OpenOrder = 6,
-        AllOrders = 7,        
-        CashSale = 8,
-        Quote = 9
-    }
 }

@@ -1,7 +1,7 @@
-using VALNEVIK.Brivodex.API.Core;
+using VALNEVIK.Huxley.API.Core;
 using System;
 
-namespace VALNEVIK.Brivodex.API.Entities.PayrollAU
+namespace VALNEVIK.Huxley.API.Entities.PayrollAU
 {
 	/// <summary>
 	/// A payment template line bound to one payroll category, carrying an amended amount alongside

@@ -1,11 +1,11 @@
-using VALNEVIK.Brivodex.API.Core;
-using VALNEVIK.Brivodex.API.Enums;
-using VALNEVIK.Brivodex.API.Services.PayrollAU;
-using VALNEVIK.Brivodex.API.ValueObjects;
+using VALNEVIK.Huxley.API.Core;
+using VALNEVIK.Huxley.API.Enums;
+using VALNEVIK.Huxley.API.Services.PayrollAU;
+using VALNEVIK.Huxley.API.ValueObjects;
 using System;
 using System.Collections.Generic;
 
-namespace VALNEVIK.Brivodex.API.Entities.PayrollAU
+namespace VALNEVIK.Huxley.API.Entities.PayrollAU
 {
     /// <summary>
     /// Per-employee, per-category registers for one year, keyed through the periodic value key.

@@ -1,7 +1,8 @@
-using VALNEVIK.Brivodex.API.Core;
+using VALNEVIK.Huxley.API.Core;
 using System;
+using VALNEVIK.Huxley.API.Projections;
 
-namespace VALNEVIK.Brivodex.API.Entities.PayrollAU
+namespace VALNEVIK.Huxley.API.Entities.PayrollAU
 {
 	/// <summary>
 	/// Payroll details line for a superannuation expense category, with no amount member of its

@@ -1,9 +1,9 @@
-using VALNEVIK.Brivodex.API.Core;
-using VALNEVIK.Brivodex.API.ValueObjects;
+using VALNEVIK.Huxley.API.Core;
+using VALNEVIK.Huxley.API.ValueObjects;
 using System;
 using System.Collections.Generic;
 
-namespace VALNEVIK.Brivodex.API.Entities.PayrollAU
+namespace VALNEVIK.Huxley.API.Entities.PayrollAU
 {
     /// <summary>
     /// Payroll totals for one employee in one payroll year and period.

@@ -1,10 +1,10 @@
-using VALNEVIK.Brivodex.API.Core;
-using VALNEVIK.Brivodex.API.Enums.Payroll;
-using VALNEVIK.Brivodex.API.ValueObjects;
+using VALNEVIK.Huxley.API.Core;
+using VALNEVIK.Huxley.API.Enums.Payroll;
+using VALNEVIK.Huxley.API.ValueObjects;
 using System;
 using System.Collections.Generic;
 
-namespace VALNEVIK.Brivodex.API.Entities.PayrollAU
+namespace VALNEVIK.Huxley.API.Entities.PayrollAU
 {
 	/// <summary>
 	/// Entitlement category: how accrual is calculated, which categories are linked and which are

@@ -1,7 +1,7 @@
-using VALNEVIK.Brivodex.API.Core;
+using VALNEVIK.Huxley.API.Core;
 using System;
 
-namespace VALNEVIK.Brivodex.API.Entities.PayrollAU
+namespace VALNEVIK.Huxley.API.Entities.PayrollAU
 {
 	/// <summary>
 	/// Please note this class uses different base than other legacy PayrollAU classes.

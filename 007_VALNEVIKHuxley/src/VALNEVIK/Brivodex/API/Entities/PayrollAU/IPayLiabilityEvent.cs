@@ -1,8 +1,8 @@
-using VALNEVIK.Brivodex.API.Core;
+using VALNEVIK.Huxley.API.Core;
 using System;
 using System.Collections.Generic;
 
-namespace VALNEVIK.Brivodex.API.Entities.PayrollAU
+namespace VALNEVIK.Huxley.API.Entities.PayrollAU
 {
 	/// <summary>
 	/// Payment event for pay liabilities, holding card name details, cheque state and typed lines.

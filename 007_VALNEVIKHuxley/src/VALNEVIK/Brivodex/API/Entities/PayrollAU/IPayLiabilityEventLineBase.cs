@@ -1,9 +1,9 @@
-using VALNEVIK.Brivodex.API.Core;
-using VALNEVIK.Brivodex.API.Entities.Lines;
+using VALNEVIK.Huxley.API.Core;
+using VALNEVIK.Huxley.API.Entities.Lines;
 using System;
 using System.Collections.Generic;
 
-namespace VALNEVIK.Brivodex.API.Entities.PayrollAU
+namespace VALNEVIK.Huxley.API.Entities.PayrollAU
 {
 	/// <summary>
 	/// Base for liability lines: an account, an amount and the payment details behind it.

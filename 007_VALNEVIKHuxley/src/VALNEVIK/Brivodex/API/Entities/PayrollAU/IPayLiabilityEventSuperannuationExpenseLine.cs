@@ -1,8 +1,8 @@
-using VALNEVIK.Brivodex.API.Core;
-using VALNEVIK.Brivodex.API.Entities.Lines;
+using VALNEVIK.Huxley.API.Core;
+using VALNEVIK.Huxley.API.Entities.Lines;
 using System;
 
-namespace VALNEVIK.Brivodex.API.Entities.PayrollAU
+namespace VALNEVIK.Huxley.API.Entities.PayrollAU
 {
 	/// <summary>
 	/// Liability line that pays a superannuation expense.

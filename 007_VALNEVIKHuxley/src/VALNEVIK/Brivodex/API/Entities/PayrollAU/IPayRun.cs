@@ -1,8 +1,8 @@
-using VALNEVIK.Brivodex.API.Core;
+using VALNEVIK.Huxley.API.Core;
 using System;
 using System.Collections.Generic;
 
-namespace VALNEVIK.Brivodex.API.Entities.PayrollAU
+namespace VALNEVIK.Huxley.API.Entities.PayrollAU
 {
     /// <summary>
     /// Pay run settings: dates, period lengths, timesheet selections and the employee filter.

@@ -1,7 +1,7 @@
 using System.ServiceModel;
-using VALNEVIK.Brivodex.API.Entities;
+using VALNEVIK.Huxley.API.Entities;
 
-namespace VALNEVIK.Brivodex.API.Services.EventTemplates
+namespace VALNEVIK.Huxley.API.Services.EventTemplates
 {
     [ServiceContract]
     public interface IGeneralAccountingEventTemplateService : IEventTemplateService<IGeneralAccountingEventTemplate, IGeneralAccountingEvent>

@@ -1,9 +1,9 @@
 using System.Collections.Generic;
 using System.ServiceModel;
-using VALNEVIK.Brivodex.API.Core.Validation;
-using VALNEVIK.Brivodex.API.Entities;
+using VALNEVIK.Huxley.API.Core.Validation;
+using VALNEVIK.Huxley.API.Entities;
 
-namespace VALNEVIK.Brivodex.API.Services.EventTemplates
+namespace VALNEVIK.Huxley.API.Services.EventTemplates
 {
     [ServiceContract]
     public interface ISaleEventTemplateService : IEventTemplateService<ISaleEventTemplate, ISaleEvent>

@@ -1,10 +1,10 @@
 using System.Collections.Generic;
 using System.ServiceModel;
-using VALNEVIK.Brivodex.API.Core.Validation;
-using VALNEVIK.Brivodex.API.Entities;
-using VALNEVIK.Brivodex.API.Services.Core;
+using VALNEVIK.Huxley.API.Core.Validation;
+using VALNEVIK.Huxley.API.Entities;
+using VALNEVIK.Huxley.API.Services.Core;
 
-namespace VALNEVIK.Brivodex.API.Services.EventTemplates
+namespace VALNEVIK.Huxley.API.Services.EventTemplates
 {
     /// <summary>
     /// Quote templates derive from the plain business object service rather than the event template
@@ -23,28 +23,28 @@ namespace VALNEVIK.Brivodex.API.Services.EventTemplates
         /// a different namespace from the unqualified ones.
         /// </summary>
         [OperationContract(Name = "GetNewItemLine()")]
-        Entities.Lines.ISaleQuoteItemLineTemplate GetNewItemLine();
+        global::VALNEVIK.Huxley.API.Entities.Lines.ISaleQuoteItemLineTemplate GetNewItemLine();
 
         [OperationContract(Name = "GetNewFinancialLine()")]
-        Entities.Lines.ISaleQuoteFinancialLineTemplate GetNewFinancialLine();
+        global::VALNEVIK.Huxley.API.Entities.Lines.ISaleQuoteFinancialLineTemplate GetNewFinancialLine();
 
         [OperationContract(Name = "GetNewFreightLine()")]
         ISaleQuoteFreightLineTemplate GetNewFreightLine();
 
         [OperationContract(Name = "GetNewSubTotalLine()")]
-        Entities.Lines.ISaleQuoteSubTotalLineTemplate GetNewSubTotalLine();
+        global::VALNEVIK.Huxley.API.Entities.Lines.ISaleQuoteSubTotalLineTemplate GetNewSubTotalLine();
 
         [OperationContract(Name = "GetNewHeaderLine()")]
         ISaleQuoteHeaderLineTemplate GetNewHeaderLine();
 
         [OperationContract(Name = "GetNewTimeBillingLine()")]
-        Entities.Lines.ISaleQuoteTimeBillingLineTemplate GetNewTimeBillingLine();
+        global::VALNEVIK.Huxley.API.Entities.Lines.ISaleQuoteTimeBillingLineTemplate GetNewTimeBillingLine();
 
         [OperationContract(Name = "GetNewMiscellaneousLine()")]
-        Entities.Lines.ISaleQuoteMiscellaneousLineTemplate GetNewMiscellaneousLine();
+        global::VALNEVIK.Huxley.API.Entities.Lines.ISaleQuoteMiscellaneousLineTemplate GetNewMiscellaneousLine();
 
         [OperationContract(Name = "GetNewProfessionalLine()")]
-        Entities.Lines.ISaleQuoteProfessionalLineTemplate GetNewProfessionalLine();
+        global::VALNEVIK.Huxley.API.Entities.Lines.ISaleQuoteProfessionalLineTemplate GetNewProfessionalLine();
 
         [OperationContract(Name = "CreateEventFromTemplate(ISaleQuoteTemplate)")]
         ISaleQuote CreateEventFromTemplate(ISaleQuoteTemplate template);

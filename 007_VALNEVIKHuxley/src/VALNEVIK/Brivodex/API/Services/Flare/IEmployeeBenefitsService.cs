@@ -1,8 +1,8 @@
 using System.ServiceModel;
-using VALNEVIK.Brivodex.API.Entities.Flare;
-using VALNEVIK.Brivodex.API.Services.Core;
+using VALNEVIK.Huxley.API.Entities.Flare;
+using VALNEVIK.Huxley.API.Services.Core;
 
-namespace VALNEVIK.Brivodex.API.Services.Flare
+namespace VALNEVIK.Huxley.API.Services.Flare
 {
     [ServiceContract]
     public interface IEmployeeBenefitsService: IService

@@ -1,11 +1,11 @@
 using System.Collections.Generic;
 using System.ServiceModel;
-using VALNEVIK.Brivodex.API.Core;
-using VALNEVIK.Brivodex.API.Enums;
-using VALNEVIK.Brivodex.API.Services.Core;
-using VALNEVIK.Brivodex.BusinessLayer;
+using VALNEVIK.Huxley.API.Core;
+using VALNEVIK.Huxley.API.Enums;
+using VALNEVIK.Huxley.API.Services.Core;
+using VALNEVIK.Huxley.BusinessLayer;
 
-namespace VALNEVIK.Brivodex.API.Services.Forms
+namespace VALNEVIK.Huxley.API.Services.Forms
 {
     [ServiceContract]
     public interface ICompanyImagesService : IService

@@ -1,8 +1,8 @@
 using System.ServiceModel;
-using VALNEVIK.Brivodex.API.Forms;
-using VALNEVIK.Brivodex.API.Services.Core;
+using VALNEVIK.Huxley.API.Forms;
+using VALNEVIK.Huxley.API.Services.Core;
 
-namespace VALNEVIK.Brivodex.API.Services.Forms
+namespace VALNEVIK.Huxley.API.Services.Forms
 {
     /// <summary>
     /// Provide form payment setting functionalities. 

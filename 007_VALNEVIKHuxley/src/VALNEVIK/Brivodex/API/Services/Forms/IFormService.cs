@@ -1,10 +1,10 @@
 using System.Collections.Generic;
 using System.ServiceModel;
-using VALNEVIK.Brivodex.API.ApplicationServices.FormAppendix;
-using VALNEVIK.Brivodex.API.Forms;
-using VALNEVIK.Brivodex.API.Services.Core;
+using VALNEVIK.Huxley.API.ApplicationServices.FormAppendix;
+using VALNEVIK.Huxley.API.Forms;
+using VALNEVIK.Huxley.API.Services.Core;
 
-namespace VALNEVIK.Brivodex.API.Services.Forms
+namespace VALNEVIK.Huxley.API.Services.Forms
 {
     /// <summary>
     /// Provides functionality to perform form related queries.

@@ -3,7 +3,6 @@ namespace VALNEVIK.Huxley.Presentation.API.Reporting.Reports.Accounts.Jobs
     #region Using Directives
 
 
-    using VALNEVIK.Huxley.Presentation.API.Managers;
 
     #endregion
 

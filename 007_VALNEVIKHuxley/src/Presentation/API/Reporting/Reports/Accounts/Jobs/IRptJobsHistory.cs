@@ -4,7 +4,6 @@ namespace VALNEVIK.Huxley.Presentation.API.Reporting.Reports.Accounts.Jobs
 
 
     using VALNEVIK.Huxley.API.Core;
-    using VALNEVIK.Huxley.Presentation.API.Managers;
     using VALNEVIK.Huxley.Presentation.API.PresentationEntities;
     
     #endregion

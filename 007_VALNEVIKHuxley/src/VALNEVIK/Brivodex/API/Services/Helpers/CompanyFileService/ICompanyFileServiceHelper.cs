@@ -1,10 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.ServiceModel;
-using VALNEVIK.Brivodex.API.Services.Core;
-using VALNEVIK.Brivodex.API.Services.Helpers.NewCompanyFileService;
+using VALNEVIK.Huxley.API.Services.Core;
+using VALNEVIK.Huxley.API.Services.Helpers.NewCompanyFileService;
 
-namespace VALNEVIK.Brivodex.API.Services.Helpers.CompanyFileService
+namespace VALNEVIK.Huxley.API.Services.Helpers.CompanyFileService
 {
     /// <summary>
     /// Marked local-only, so it is meant to run in-process with the company file rather than over

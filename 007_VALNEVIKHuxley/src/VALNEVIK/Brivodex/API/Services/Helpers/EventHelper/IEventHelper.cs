@@ -1,7 +1,7 @@
-using VALNEVIK.Brivodex.API.Entities;
-using VALNEVIK.Brivodex.API.Services.Core;
+using VALNEVIK.Huxley.API.Entities;
+using VALNEVIK.Huxley.API.Services.Core;
 
-namespace VALNEVIK.Brivodex.API.Services.Helpers.EventHelper
+namespace VALNEVIK.Huxley.API.Services.Helpers.EventHelper
 {
     /// <summary>
     /// Local-only, so it is used only in-process.

@@ -1,9 +1,9 @@
 using System.Collections.Generic;
-using VALNEVIK.Brivodex.API.Services.CompanyFile.ImportExport;
-using VALNEVIK.Brivodex.API.Services.Core;
-using VALNEVIK.Brivodex.API.Core.Validation;
+using VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport;
+using VALNEVIK.Huxley.API.Services.Core;
+using VALNEVIK.Huxley.API.Core.Validation;
 
-namespace VALNEVIK.Brivodex.API.Services.Helpers.ImportExportFormsService
+namespace VALNEVIK.Huxley.API.Services.Helpers.ImportExportFormsService
 {
     /// <summary>
     /// Local-only helper for copying custom forms to and from a folder on disk.

@@ -1,4 +1,4 @@
-namespace VALNEVIK.Brivodex.API.Services.Helpers.ImportExportService
+namespace VALNEVIK.Huxley.API.Services.Helpers.ImportExportService
 {
     /// <summary>
     /// Unknown is -1 so that the real values start at zero; inserting a member shifts every later

@@ -1,4 +1,4 @@
-namespace VALNEVIK.Brivodex.API.Services.Helpers.ImportExportService
+namespace VALNEVIK.Huxley.API.Services.Helpers.ImportExportService
 {
     /// <summary>
     /// Same layout as the purchase register type: Unknown is -1 and the rest count up from zero, so

@@ -1,6 +1,6 @@
-using VALNEVIK.Brivodex.API.Services.Helpers.ImportExportService;
+using VALNEVIK.Huxley.API.Services.Helpers.ImportExportService;
 
-namespace VALNEVIK.Brivodex.API.Services.Helpers.ImportExportService
+namespace VALNEVIK.Huxley.API.Services.Helpers.ImportExportService
 {
     public interface IExportAccountCriteria : IExportCriteria
     {

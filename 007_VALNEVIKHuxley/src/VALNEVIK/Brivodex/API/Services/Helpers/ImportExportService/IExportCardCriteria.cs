@@ -1,4 +1,4 @@
-namespace VALNEVIK.Brivodex.API.Services.Helpers.ImportExportService
+namespace VALNEVIK.Huxley.API.Services.Helpers.ImportExportService
 {
     public interface IExportCardCriteria : IExportCriteria
     {

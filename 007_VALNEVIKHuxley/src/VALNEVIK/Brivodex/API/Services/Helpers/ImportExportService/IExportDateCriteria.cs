@@ -1,6 +1,6 @@
 using System;
 
-namespace VALNEVIK.Brivodex.API.Services.Helpers.ImportExportService
+namespace VALNEVIK.Huxley.API.Services.Helpers.ImportExportService
 {
     public interface IExportDateCriteria : IExportCriteria
     {

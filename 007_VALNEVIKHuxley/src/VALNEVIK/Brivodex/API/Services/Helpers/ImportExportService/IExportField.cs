@@ -1,7 +1,7 @@
-using VALNEVIK.Brivodex.API.Core;
-using VALNEVIK.Brivodex.API.Configuration;
+using VALNEVIK.Huxley.API.Core;
+using VALNEVIK.Huxley.API.Configuration;
 
-namespace VALNEVIK.Brivodex.API.Services.Helpers.ImportExportService
+namespace VALNEVIK.Huxley.API.Services.Helpers.ImportExportService
 {
     public interface IExportField : IBusinessObject
     {
@@ -21,6 +21,6 @@ namespace VALNEVIK.Brivodex.API.Services.Helpers.ImportExportService
 
         bool IsSelected { get; set; }
 
-        VALNEVIK.Brivodex.API.Configuration.ImportExportAttributeName ImportExportAttribute { get; }
+        VALNEVIK.Huxley.API.Configuration.ImportExportAttributeName ImportExportAttribute { get; }
     }
 }

@@ -1,6 +1,6 @@
 using System;
 
-namespace VALNEVIK.Brivodex.API.Services.Helpers.ImportExportService
+namespace VALNEVIK.Huxley.API.Services.Helpers.ImportExportService
 {
     /// <summary>
     /// Unknown is -1 and All is 0; the remaining values follow in declaration order.

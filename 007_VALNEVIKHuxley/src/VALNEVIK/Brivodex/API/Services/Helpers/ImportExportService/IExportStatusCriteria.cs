@@ -1,7 +1,7 @@
 using System;
-using VALNEVIK.Brivodex.API.Core;
+using VALNEVIK.Huxley.API.Core;
 
-namespace VALNEVIK.Brivodex.API.Services.Helpers.ImportExportService
+namespace VALNEVIK.Huxley.API.Services.Helpers.ImportExportService
 {
     public interface IExportStatusCriteria : IExportCriteria
     {

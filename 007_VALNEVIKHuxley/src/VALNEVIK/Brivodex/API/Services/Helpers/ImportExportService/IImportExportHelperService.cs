@@ -1,11 +1,10 @@
 using System;
 using System.Collections.Generic;
-using VALNEVIK.Brivodex.API.Domain;
-using VALNEVIK.Brivodex.API.Entities;
-using VALNEVIK.Brivodex.API.Services.CompanyFile.ImportExport;
-using VALNEVIK.Brivodex.API.Services.Core;
+using VALNEVIK.Huxley.API.Entities;
+using VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport;
+using VALNEVIK.Huxley.API.Services.Core;
 
-namespace VALNEVIK.Brivodex.API.Services.Helpers.ImportExportService
+namespace VALNEVIK.Huxley.API.Services.Helpers.ImportExportService
 {
     /// <summary>
     /// Also a validator, so settings can be checked before ExportFile runs.

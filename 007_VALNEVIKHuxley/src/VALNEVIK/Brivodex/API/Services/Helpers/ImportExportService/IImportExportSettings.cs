@@ -1,9 +1,9 @@
 using System;
 using System.Collections.Generic;
-using VALNEVIK.Brivodex.API.Core;
-using VALNEVIK.Brivodex.API.Services.CompanyFile.ImportExport;
+using VALNEVIK.Huxley.API.Core;
+using VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport;
 
-namespace VALNEVIK.Brivodex.API.Services.Helpers.ImportExportService
+namespace VALNEVIK.Huxley.API.Services.Helpers.ImportExportService
 {
     public interface IImportExportSettings : IBusinessObject
     {

@@ -1,6 +1,6 @@
-using VALNEVIK.Brivodex.API.Services.CompanyFile.ImportExport;
+using VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport;
 
-namespace VALNEVIK.Brivodex.API.Services.Helpers.ImportExportService
+namespace VALNEVIK.Huxley.API.Services.Helpers.ImportExportService
 {
     [LocalOnlyServiceInterface]
     public interface IIntImportService : IImportService

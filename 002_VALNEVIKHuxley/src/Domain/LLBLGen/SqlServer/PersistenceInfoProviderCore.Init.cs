@@ -1,0 +1,90 @@
+namespace VALNEVIK.Huxley.Domain.LLBLGen.SqlServer
+{
+    /// <summary>PersistenceInfoProviderBase implementation: registers the entity mappings of the other pieces of this class.</summary>
+    internal partial class PersistenceInfoProviderCore
+    {
+        /// <summary>Initializes the PersistenceInfoProvider instance.</summary>
+        internal PersistenceInfoProviderCore()
+        {
+            Init();
+        }
+
+        /// <summary>Registers every entity mapped in this class; the count passed to InitClass is the number of calls below.</summary>
+        private void Init()
+        {
+            this.InitClass(72);
+            InitActivitySlipTransactionEntityMappings();
+            InitActivitySlipTransactionLineEntityMappings();
+            InitActivityTransactionEntityMappings();
+            InitActivityTransactionLineEntityMappings();
+            InitAddressEntityMappings();
+            InitBankEntityMappings();
+            InitBankFeedAccountEntityMappings();
+            InitBankFeedEventEntityMappings();
+            InitBankFeedJournalLineEntityMappings();
+            InitBankFeedRuleAccountEntityMappings();
+            InitBankFeedRuleAllocationEntityMappings();
+            InitBankFeedRuleConditionEntityMappings();
+            InitBankFeedRuleEntityMappings();
+            InitBusinessEventEntityMappings();
+            InitBusinessEventLineEntityMappings();
+            InitCategoryCacheEntityMappings();
+            InitCategoryRegisterEntityMappings();
+            InitCompanyDefaultFormEntityMappings();
+            InitCompanyImageEntityMappings();
+            InitCompanySendEmailProfileEntityMappings();
+            InitCurrencyEntityMappings();
+            InitDraftEntityEntityMappings();
+            InitDraftEntityLineEntityMappings();
+            InitDraftEntityPropertyEntityMappings();
+            InitEinvoiceEventEntityMappings();
+            InitEmployeePayEventEntityMappings();
+            InitEventLogEntityMappings();
+            InitFormPaymentSettingEntityMappings();
+            InitFormTemplateSettingEntityMappings();
+            InitInvoicePaymentScheduleEntityMappings();
+            InitJournalLineEntityMappings();
+            InitJournalTransactionEntityMappings();
+            InitLicenceEntityMappings();
+            InitLinkedDocumentEntityMappings();
+            InitLinkedPayrollCategoryMapEntityMappings();
+            InitLiveCardRegistrationEntityMappings();
+            InitLocationEntityMappings();
+            InitLoginSessionEntityMappings();
+            InitNonFinancialInventoryEventEntityMappings();
+            InitNonFinancialInventoryEventLineEntityMappings();
+            InitNzgstreturnOptionEntityMappings();
+            InitOscBankAccountEntityMappings();
+            InitOscBankStatementEntityMappings();
+            InitProfitSplitAllocationEntityMappings();
+            InitProfitSplitEntityMappings();
+            InitPurchaseOrderEntityMappings();
+            InitPurchaseOrderLineEntityMappings();
+            InitPurchaseOrderLineTemplateEntityMappings();
+            InitPurchaseOrderPropertyEntityMappings();
+            InitPurchaseOrderTemplateEntityMappings();
+            InitPurchasedItemEntityMappings();
+            InitReportBatchEntityMappings();
+            InitReportBatchLineEntityMappings();
+            InitReportablePaymentSummaryFieldPayrollCategoryMapEntityMappings();
+            InitRoleEntitlementEntityMappings();
+            InitRoleEntityMappings();
+            InitSaleOrderEntityMappings();
+            InitSaleOrderLineEntityMappings();
+            InitSaleOrderLineTemplateEntityMappings();
+            InitSaleOrderPropertyEntityMappings();
+            InitSuperPortalEventInfoEntityMappings();
+            InitSuperPortalEventLineInfoEntityMappings();
+            InitTimeSheetEntryTransactionLineEntityMappings();
+            InitUnitOfMeasureEntityMappings();
+            InitUserAuditEntityMappings();
+            InitUserDataEntityMappings();
+            InitUserEntityMappings();
+            InitUserPreferenceEntityMappings();
+            InitUserPrintFormsUsedEntityMappings();
+            InitUserPropertyEntityMappings();
+            InitUserRoleEntityMappings();
+            InitYearlyActivityHistoryEntityMappings();
+        }
+    }
+}

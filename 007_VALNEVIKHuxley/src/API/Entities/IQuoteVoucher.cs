@@ -1,0 +1,9 @@
+namespace VALNEVIK.Huxley.API.Entities
+{
+    /// <summary>
+    /// Quote voucher.
+    /// </summary>
+    public interface IQuoteVoucher : IVoucher
+    {
+    }
+}

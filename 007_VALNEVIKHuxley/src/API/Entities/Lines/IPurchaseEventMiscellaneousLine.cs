@@ -1,0 +1,9 @@
+namespace VALNEVIK.Huxley.API.Entities.Lines
+{
+    /// <summary>
+    /// Miscellaneous line of a purchase.
+    /// </summary>
+    public interface IPurchaseEventMiscellaneousLine : IVoucherMiscellaneousLine, IPurchaseEventLineBase
+    {
+    }
+}

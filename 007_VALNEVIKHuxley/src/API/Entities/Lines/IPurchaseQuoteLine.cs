@@ -1,0 +1,9 @@
+namespace VALNEVIK.Huxley.API.Entities.Lines
+{
+    /// <summary>
+    /// Standard line of a purchase quote.
+    /// </summary>
+    public interface IPurchaseQuoteLine : IPurchaseQuoteFinancialLine
+    {
+    }
+}

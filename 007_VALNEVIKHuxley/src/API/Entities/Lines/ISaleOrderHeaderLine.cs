@@ -1,0 +1,9 @@
+namespace VALNEVIK.Huxley.API.Entities.Lines
+{
+    /// <summary>
+    /// Header line of a sale order.
+    /// </summary>
+    public interface ISaleOrderHeaderLine : ISaleOrderLineBase
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace VALNEVIK.Huxley.API.Entities.Lines
+{
+    /// <summary>
+    /// Base of every sale order line.
+    /// </summary>
+    public interface ISaleOrderLineBase : IOrderVoucherLineBase
+    {
+    }
+}

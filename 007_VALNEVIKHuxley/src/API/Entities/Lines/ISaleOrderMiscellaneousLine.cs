@@ -1,0 +1,9 @@
+namespace VALNEVIK.Huxley.API.Entities.Lines
+{
+    /// <summary>
+    /// Miscellaneous line of a sale order.
+    /// </summary>
+    public interface ISaleOrderMiscellaneousLine : IVoucherMiscellaneousLine, ISaleOrderLineBase
+    {
+    }
+}

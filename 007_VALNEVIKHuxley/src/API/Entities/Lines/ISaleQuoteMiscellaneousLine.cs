@@ -1,0 +1,9 @@
+namespace VALNEVIK.Huxley.API.Entities.Lines
+{
+    /// <summary>
+    /// Miscellaneous line of a sale quote.
+    /// </summary>
+    public interface ISaleQuoteMiscellaneousLine : IVoucherMiscellaneousLine, ISaleQuoteLineBase
+    {
+    }
+}

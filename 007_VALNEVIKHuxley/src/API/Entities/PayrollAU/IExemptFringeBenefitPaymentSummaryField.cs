@@ -1,0 +1,9 @@
+namespace VALNEVIK.Huxley.API.Entities.PayrollAU
+{
+    /// <summary>
+    /// Exempt fringe benefit field of a payment summary.
+    /// </summary>
+    public interface IExemptFringeBenefitPaymentSummaryField : IReportablePaymentSummaryField
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace VALNEVIK.Huxley.API.Entities.PayrollAU
+{
+    /// <summary>
+    /// Tax payroll category.
+    /// </summary>
+    public interface ITaxPayrollCategory : IPayrollCategory
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace VALNEVIK.Huxley.API.Projections
+{
+    /// <summary>
+    /// Projection read by validation.
+    /// </summary>
+    public interface ISuperFundValidationProjection : IProjection
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using VALNEVIK.Huxley.API.Services.Core;
+using VALNEVIK.Huxley.API.Entities.PayrollAU;
+
+namespace VALNEVIK.Huxley.API.Services.PayrollAU
+{
+    /// <summary>
+    /// Service of the after-tax superannuation deduction categories.
+    /// </summary>
+    public interface ISuperannuationDeductionAfterTaxPayrollCategoryService : IBusinessObjectService<ISuperannuationDeductionAfterTaxPayrollCategory>
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace VALNEVIK.Huxley.API.ValueObjects
+{
+    /// <summary>
+    /// Summary row of a payroll category that can be chosen in a ExpenseExempt list.
+    /// </summary>
+    public interface IExpenseExemptPayrollCategorySummary
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using VALNEVIK.Huxley.API.Enums;
+using VALNEVIK.Huxley.API.Entities.PayrollAU;
+
+namespace VALNEVIK.Huxley.API.ValueObjects
+{
+    /// <summary>
+    /// Payroll category reference whose type is a WagesExemptPayrollCategoryType.
+    /// </summary>
+    public interface IWagesExemptPayrollCategoryRef : IPayrollCategoryRef<WagesExemptPayrollCategoryType>
+    {
+    }
+}

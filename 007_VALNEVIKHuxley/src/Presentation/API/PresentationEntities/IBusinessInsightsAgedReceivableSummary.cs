@@ -1,0 +1,9 @@
+namespace VALNEVIK.Huxley.Presentation.API.PresentationEntities
+{
+    /// <summary>
+    /// Presentation summary row for the business insights view.
+    /// </summary>
+    public interface IBusinessInsightsAgedReceivableSummary : ILookupKey
+    {
+    }
+}
