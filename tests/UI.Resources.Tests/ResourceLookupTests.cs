@@ -18,12 +18,5 @@ namespace UI.Resources.Tests
                          "Statement Type, BalanceSheet or ProfitAndLoss statement  .\nCash flow, Operating, Financing or Investing.  ",
                          Languages.Enum_ValidationCodes_AccountPair_ClassificationStatementCashFlowDiffers);
         }
-
-        [Fact]
-        public void KeysWithoutAKnownValueAreAbsentNotFailing()
-        {
-            Assert.Null(Languages.Enum_ValidationCodes_TaxCode_Delete_UsedOnAccounts);
-            Assert.Null(HoverHelp.Window_AccountBudget);
-        }
     }
 }

@@ -133,7 +133,7 @@ namespace VALNEVIK.Huxley.VersionIndependent.Utilities.Logging
 
         protected override bool IsEnabledImpl(LogLevel level)
         {
-            // None suppresses every message; all other levels are written only while a debugger is
+            // Off suppresses every message; all other levels are written only while a debugger is
             // attached and logging.
             return level != LogLevel.Off && Debugger.IsLogging();
         }
