@@ -32,16 +32,16 @@ namespace VALNEVIK.Huxley.Library.FileMetaData
                         command.CommandText = "SELECT VersionMajor, VersionMinor, ProductCode, ComplianceRegion, IsEducation, SerialNumber FROM Licence";
                         using (var reader = command.ExecuteReader())
                         {
-                            if (!reader.Read())
+                            // A new company file has no licence record yet: it reads as unlicensed.
+                            metaData.LicenceVersion = new Version(0, 0);
+                            if (reader.Read())
                             {
-                                throw new InvalidDataException(string.Format("The company file '{0}' has no licence record.", absolutePath));
+                                metaData.LicenceVersion = new Version(Convert.ToInt32(reader.GetValue(0)), Convert.ToInt32(reader.GetValue(1)));
+                                metaData.ProductCode = Convert.ToInt32(reader.GetValue(2));
+                                metaData.ComplianceRegion = Convert.ToInt32(reader.GetValue(3));
+                                metaData.IsEducation = Convert.ToBoolean(reader.GetValue(4));
+                                metaData.SerialNumber = reader.IsDBNull(5) ? null : Convert.ToString(reader.GetValue(5));
                             }
-
-                            metaData.LicenceVersion = new Version(Convert.ToInt32(reader.GetValue(0)), Convert.ToInt32(reader.GetValue(1)));
-                            metaData.ProductCode = Convert.ToInt32(reader.GetValue(2));
-                            metaData.ComplianceRegion = Convert.ToInt32(reader.GetValue(3));
-                            metaData.IsEducation = Convert.ToBoolean(reader.GetValue(4));
-                            metaData.SerialNumber = reader.IsDBNull(5) ? null : Convert.ToString(reader.GetValue(5));
                         }
 
                         // The newest schema row is the file's current schema version.

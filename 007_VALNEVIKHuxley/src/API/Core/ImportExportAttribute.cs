@@ -47,6 +47,7 @@ namespace VALNEVIK.Huxley.API.Core
         public ImportExportAttribute(string label) : this(label, DataDirection.Both, false, 0, ComplianceRegion.Unknown, ProductCode.Unknown, ImportExportAttributeName.Unknown) { }
         public ImportExportAttribute(string label, ImportExportAttributeName attributeName) : this(label, DataDirection.Both, false, 0, ComplianceRegion.Unknown, ProductCode.Unknown, attributeName) { }
 
+        // The Export DTOs name this flag isKey; it is kept as IsMandatory, as positional callers mean.
         public ImportExportAttribute(string label, bool isKey, ImportExportAttributeName attributeName) : this(label, DataDirection.Both, isKey, 0, ComplianceRegion.Unknown, ProductCode.Unknown, attributeName) { }
         
         public ImportExportAttribute(string label, DataDirection dir) : this(label, dir, false, 0, ComplianceRegion.Unknown, ProductCode.Unknown, ImportExportAttributeName.Unknown) { }
