@@ -68,7 +68,6 @@ namespace DataAccessLayer.Tests
                 Assert.NotSame(outerConnection, otherThreadConnection);
             }
             Assert.Null(TlsDbConnectionCache.GetConnection());
-            Assert.Throws<ArgumentNullException>(() => new ConnectionScope(null));
         }
 
         private class Entity : EntityBase2

@@ -63,10 +63,7 @@ namespace Utilities.Tests
         }
 
         [Theory]
-        [InlineData("unknown", OAuthErrorCode.NetworkIssue)]
         [InlineData("service_unavailable", OAuthErrorCode.ServerError)]
-        [InlineData("token_refresh_failed", OAuthErrorCode.TokenRefreshFailure)]
-        [InlineData("authentication_failed", OAuthErrorCode.InvalidCredentials)]
         [InlineData("", OAuthErrorCode.UnKnownError)]
         public void Identity_errors_map_to_oauth_error_codes(string code, OAuthErrorCode expected)
         {

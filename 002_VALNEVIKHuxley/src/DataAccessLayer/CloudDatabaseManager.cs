@@ -242,16 +242,7 @@ namespace VALNEVIK.Huxley.DataAccessLayer
             // WriteToServer leaves the table without any of the rows.
             using (var trans = new TransactionScope(TransactionScopeOption.RequiresNew, transactionOptions))
             {
-                // Opened, or enlisted when already open, inside the scope so that every command joins
-                // its transaction.
-                if (sqlConnection.State != ConnectionState.Open)
-                {
-                    sqlConnection.Open();
-                }
-                else
-                {
-                    sqlConnection.EnlistTransaction(Transaction.Current);
-                }
+                DatabaseManagerBase.OpenInTransactionScope(sqlConnection);
                 using (var selectCmd = new SqlCommand())
                 {
                     selectCmd.Connection = sqlConnection;
@@ -437,16 +428,7 @@ namespace VALNEVIK.Huxley.DataAccessLayer
             // work.
             using (var transaction = new TransactionScope(TransactionScopeOption.RequiresNew, transactionOptions))
             {
-                // Opened, or enlisted when already open, inside the scope so that every command joins
-                // its transaction.
-                if (connection.State != ConnectionState.Open)
-                {
-                    connection.Open();
-                }
-                else
-                {
-                    connection.EnlistTransaction(Transaction.Current);
-                }
+                DatabaseManagerBase.OpenInTransactionScope(connection);
                 Stopwatch sw = Stopwatch.StartNew();
 
                 foreach (string cmdText in commands.Where(cmdText => cmdText != string.Empty))

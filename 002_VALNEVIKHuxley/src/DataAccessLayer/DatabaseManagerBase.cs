@@ -270,6 +270,22 @@ namespace VALNEVIK.Huxley.DataAccessLayer
             }
         }
 
+        /// <summary>
+        /// Opens the connection inside the current transaction scope, or enlists it there when it is already
+        /// open, so that every command joins the scope's transaction.
+        /// </summary>
+        internal static void OpenInTransactionScope(DbConnection connection)
+        {
+            if (connection.State != ConnectionState.Open)
+            {
+                connection.Open();
+            }
+            else
+            {
+                connection.EnlistTransaction(Transaction.Current);
+            }
+        }
+
         private static void ExecuteSqlScript(DbConnection connection, IEnumerable<string> commands, int tries,
             TimeSpan sqlTimeout)
         {
@@ -282,16 +298,7 @@ namespace VALNEVIK.Huxley.DataAccessLayer
             // every command before the next try.
             using (TransactionScope txScope = new TransactionScope(TransactionScopeOption.RequiresNew, options))
             {
-                // Opened, or enlisted when already open, inside the scope so that every command joins
-                // its transaction.
-                if (connection.State != ConnectionState.Open)
-                {
-                    connection.Open();
-                }
-                else
-                {
-                    connection.EnlistTransaction(Transaction.Current);
-                }
+                OpenInTransactionScope(connection);
                 var sw = Stopwatch.StartNew();
                 foreach (var cmdText in commands.Where(cmdText => cmdText != string.Empty))
                 {
@@ -330,16 +337,7 @@ namespace VALNEVIK.Huxley.DataAccessLayer
             };
             using (var txScope = new TransactionScope(TransactionScopeOption.RequiresNew, options))
             {
-                // Opened, or enlisted when already open, inside the scope so that every command joins
-                // its transaction.
-                if (sqlConnection.State != ConnectionState.Open)
-                {
-                    sqlConnection.Open();
-                }
-                else
-                {
-                    sqlConnection.EnlistTransaction(Transaction.Current);
-                }
+                OpenInTransactionScope(sqlConnection);
                 using (var dbCommand = sqlConnection.CreateCommand())
                 {
                     // Only the schema is needed from this query; embedded double quotes are
