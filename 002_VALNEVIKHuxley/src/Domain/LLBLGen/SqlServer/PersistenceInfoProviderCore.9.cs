@@ -1,4 +1,4 @@
-namespace VALNEVIK.Huxley.DataAccessLayer.LLBLGen.Repositories {
+namespace VALNEVIK.Huxley.Domain.LLBLGen.SqlServer {
 	/// <summary>
 	/// PersistenceInfoProvider instance containing the persistence information required by the ORM framework.
 	/// </summary>

@@ -4,7 +4,7 @@ using System.Data.SqlTypes;
 
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
-namespace VALNEVIK.Huxley.DataAccessLayer.LLBLGen.Repositories
+namespace VALNEVIK.Huxley.Domain.LLBLGen.SqlServer
 {
     /// <summary>
     /// This is the IPersistenceInfoProvider implementation for the Custom persistenceinfoprovider for the project.

@@ -2,7 +2,7 @@ using System;
 
 using SD.LLBLGen.Pro.ORMSupportClasses;
 								
-namespace VALNEVIK.Huxley.DataAccessLayer.LLBLGen.Repositories
+namespace VALNEVIK.Huxley.Domain.LLBLGen.SqlServer
 {
 	/// <summary>Generic PersistenceInfoProvider which is able to load persistence info for all the adapter based elements in the generated assembly this provider was generated for.</summary>
 	internal partial class PersistenceInfoProviderCore : PersistenceInfoProviderBase

@@ -1,4 +1,4 @@
-namespace VALNEVIK.Huxley.DataAccessLayer.LLBLGen.Repositories
+namespace VALNEVIK.Huxley.Domain.LLBLGen.SqlServer
 {
     internal partial class PersistenceInfoProviderCore : SD.LLBLGen.Pro.ORMSupportClasses.PersistenceInfoProviderBase
     {
