@@ -1,10 +1,14 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Runtime.Remoting.Messaging;
+using System.Runtime.Remoting.Proxies;
 using System.Threading;
 using System.Threading.Tasks;
 using VALNEVIK.Huxley.API.Core;
+using VALNEVIK.Huxley.API.Entities;
 using VALNEVIK.Huxley.API.Enums;
+using VALNEVIK.Huxley.ApplicationServices.Container;
 using VALNEVIK.Huxley.ApplicationServices.Container.API.Events;
 using VALNEVIK.Huxley.Utilities.EventEmitter;
 using Xunit;
@@ -27,13 +31,22 @@ namespace API.Tests
             }
         }
 
-        private class SavedSaleContainer : IObjectContainer, IPublishableBusinessEventContainer
+        // A saved cash payment: no class of the project implements ICashPaymentEvent, so a proxy answers
+        // the three members that the container reads.
+        private class SavedCashPayment : RealProxy
         {
-            public string CompanyFileEventType => "Sale";
-            public string EventIdentifier => "00000042";
-            public DateTime? DateOccurred => new DateTime(2026, 3, 1);
-            public bool? IsNew => true;
+            public SavedCashPayment() : base(typeof(ICashPaymentEvent)) { }
+
+            public override IMessage Invoke(IMessage msg)
+            {
+                var call = (IMethodCallMessage)msg;
+                var values = new Dictionary<string, object> { ["get_EventId"] = "00000042", ["get_DateOccurred"] = new DateTime(2026, 3, 1), ["get_IsNew"] = true };
+                return new ReturnMessage(values[call.MethodName], null, 0, call.LogicalCallContext, call);
+            }
         }
+
+        private static SpendMoneyContainer SpendMoney() =>
+            new SpendMoneyContainer { CashPaymentEvent = (ICashPaymentEvent)new SavedCashPayment().GetTransparentProxy() };
 
         private class AccountsContainer : IObjectContainer, IPublishableAccountEventContainer
         {
@@ -54,13 +67,14 @@ namespace API.Tests
         {
             var companyFileId = Guid.NewGuid();
 
-            var sent = Publish(new SavedSaleContainer(), companyFileId);
+            var sent = Publish(SpendMoney(), companyFileId);
 
             Assert.Equal(ContainerEventPublisher.Topic, sent.Type);
             Assert.Equal(companyFileId.ToString(), sent.PartitionKey);
             var payload = Assert.IsType<BusinessEventContainerEventPayload>(sent.Payload);
             Assert.Equal("00000042", payload.EventIdentifier);
-            Assert.Equal("Sale", payload.CompanyFileEventType);
+            Assert.Equal("CashPayment", payload.CompanyFileEventType);
+            Assert.Equal(new DateTime(2026, 3, 1), payload.DateOccurred);
             Assert.Equal(true, payload.IsNew);
             Assert.Equal((int)UIAccessFlag.Web, payload.UIAccessFlags);
         }
@@ -76,7 +90,7 @@ namespace API.Tests
         public void NothingIsSentWithoutACompanyFile()
         {
             var delivery = new RecordingDelivery();
-            new ContainerEventPublisher(delivery).Publish(new SavedSaleContainer(), null, UIAccessFlag.Desktop);
+            new ContainerEventPublisher(delivery).Publish(SpendMoney(), null, UIAccessFlag.Desktop);
             Assert.False(delivery.Done.Wait(TimeSpan.FromMilliseconds(200)));
         }
     }

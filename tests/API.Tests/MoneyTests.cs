@@ -33,11 +33,12 @@ namespace API.Tests
             Assert.Equal(1.5m, new FixedNotionalAmount(50m, 75m).ExchangeRate);
             Assert.Equal(1.0m, new FixedNotionalAmount(0m, 75m).ExchangeRate);
 
-            // Two amounts of one currency at different rates merge into one with the rate of the totals.
-            var merged = (new FixedNotionalAmount(10m, 5, 2m) + new FixedNotionalAmount(10m, 5, 3m)).CollapseToSingleCurrency();
-            Assert.Equal(20m, merged.NotionalValue);
-            Assert.Equal(50m, merged.FunctionalValue);
-            Assert.Equal(2.5m, merged.ExchangeRate);
+            // Three amounts of one currency at different rates merge into one of that currency, with the rate of the totals.
+            var merged = (new FixedNotionalAmount(10m, 5, 2m) + new FixedNotionalAmount(10m, 5, 3m) + new FixedNotionalAmount(20m, 5, 1.5m)).CollapseToSingleCurrency();
+            Assert.Equal(5, merged.CurrencyId);
+            Assert.Equal(40m, merged.NotionalValue);
+            Assert.Equal(80m, merged.FunctionalValue);
+            Assert.Equal(2m, merged.ExchangeRate);
 
             Assert.Equal(-65m, (-amount).FunctionalValue);
             Assert.Equal(65m, (-amount).Absolute().FunctionalValue);

@@ -12,13 +12,14 @@ namespace VALNEVIK.Huxley.API.Core
     /// </summary>
     public sealed class FixedNotionalAmount : IEquatable<FixedNotionalAmount>
     {
-        public FixedNotionalAmount(decimal notionalValue, decimal functionalValue)
+        public FixedNotionalAmount(decimal notionalValue, decimal functionalValue, int currencyId = 0)
         {
             NotionalValue = notionalValue;
             FunctionalValue = functionalValue;
+            CurrencyId = currencyId;
 
             // Rate is derived as functional over notional, e.g. 50 notional and 75 functional
-            // gives 1.5; zero notional gives 1.0. CurrencyId is left at 0 in this constructor.
+            // gives 1.5; zero notional gives 1.0. CurrencyId is 0 unless given.
             ExchangeRate = NotionalValue != 0 ? FunctionalValue / NotionalValue : 1.0m;
         }
 
@@ -166,10 +167,10 @@ namespace VALNEVIK.Huxley.API.Core
         {
             foreach (FixedNotionalAmount amount in amounts)
             {
-                // Merging same-currency amounts uses the two-value constructor, so the rate is
-                // recomputed from the totals and CurrencyId resets to 0, e.g. currency 5 amounts
-                // 10 at 2 and 10 at 3 merge to notional 20, functional 50, rate 2.5, currency 0.
-                _aggregate.AddOrUpdate(amount.CurrencyId, amount, (id, currentAmount) => new FixedNotionalAmount(currentAmount.NotionalValue + amount.NotionalValue, currentAmount.FunctionalValue + amount.FunctionalValue));
+                // Merging same-currency amounts keeps the currency and recomputes the rate from
+                // the totals, e.g. currency 5 amounts 10 at 2 and 10 at 3 merge to notional 20,
+                // functional 50, rate 2.5, currency 5.
+                _aggregate.AddOrUpdate(amount.CurrencyId, amount, (id, currentAmount) => new FixedNotionalAmount(currentAmount.NotionalValue + amount.NotionalValue, currentAmount.FunctionalValue + amount.FunctionalValue, id));
             }
 
             // Computed once on first read; the aggregate is not changed after construction, so the

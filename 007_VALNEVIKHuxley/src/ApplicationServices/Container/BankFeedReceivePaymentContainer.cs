@@ -18,7 +18,7 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container
 	/// data.
 	/// </summary>
 	[Serializable]
-	public class BankFeedReceivePaymentContainer : IReceivePaymentContainer
+	public class BankFeedReceivePaymentContainer : IReceivePaymentContainer, API.Events.IPublishableBusinessEventContainer
 	{
 		#region Implementation of IObjectContainer
 

@@ -52,7 +52,7 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container
 	}
 
 	[Serializable]
-	public class PayLiabilitiesContainer : IPayLiabilitiesContainer
+	public class PayLiabilitiesContainer : IPayLiabilitiesContainer, API.Events.IPublishableBusinessEventContainer
 	{
 		#region Implementation of IObjectContainer
 

@@ -16,7 +16,7 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container
   /// properties all read through PurchaseEvent.
   /// </summary>
   [Serializable]
-  public class PurchaseBillContainer : PurchaseContainer, IPurchaseBillContainer
+  public class PurchaseBillContainer : PurchaseContainer, IPurchaseBillContainer, API.Events.IPublishableBusinessEventContainer
   {
     #region Properties - API
 

@@ -16,7 +16,7 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container
   /// PurchaseOrder and fail if it is null.
   /// </summary>
   [Serializable]
-  public class PurchaseOrderContainer : PurchaseContainer, IPurchaseOrderContainer
+  public class PurchaseOrderContainer : PurchaseContainer, IPurchaseOrderContainer, API.Events.IPublishableBusinessEventContainer
   {
     #region Properties - API Core - Events
 

@@ -14,7 +14,7 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container
   /// PurchaseQuote.
   /// </summary>
   [Serializable]
-  public class PurchaseQuoteContainer : PurchaseContainer, IPurchaseQuoteContainer
+  public class PurchaseQuoteContainer : PurchaseContainer, IPurchaseQuoteContainer, API.Events.IPublishableBusinessEventContainer
   {
     #region Properties - API
 

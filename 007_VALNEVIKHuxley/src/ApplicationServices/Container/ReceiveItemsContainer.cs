@@ -16,7 +16,7 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container
   /// ReceiveItemEvent, not PurchaseOrder.
   /// </summary>
   [Serializable]
-  public class ReceiveItemsContainer : PurchaseContainer, IReceiveItemsContainer
+  public class ReceiveItemsContainer : PurchaseContainer, IReceiveItemsContainer, API.Events.IPublishableBusinessEventContainer
   {
     #region Properties - API
 

@@ -14,7 +14,7 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container
   /// Holds a cash receipt event along with its payment methods and reconciliation flags.
   /// </summary>
   [Serializable]
-  public class ReceiveMoneyContainer : IReceiveMoneyContainer
+  public class ReceiveMoneyContainer : IReceiveMoneyContainer, API.Events.IPublishableBusinessEventContainer
   {
     #region Properties - API
 

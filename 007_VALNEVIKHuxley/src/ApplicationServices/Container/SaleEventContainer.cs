@@ -18,7 +18,7 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container
   /// Serializable holder for a sale invoice; the event-derived properties need SaleEvent to be set.
   /// </summary>
   [Serializable]
-  public class SaleEventContainer : SaleContainer, ISaleEventContainer
+  public class SaleEventContainer : SaleContainer, ISaleEventContainer, API.Events.IPublishableBusinessEventContainer
   {
     #region Properties - ISaleEventContainer.API
 

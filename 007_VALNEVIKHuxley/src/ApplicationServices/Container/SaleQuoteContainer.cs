@@ -13,7 +13,7 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container
   /// SaleQuote.
   /// </summary>
   [Serializable]
-  public class SaleQuoteContainer : SaleContainer, ISaleQuoteContainer
+  public class SaleQuoteContainer : SaleContainer, ISaleQuoteContainer, API.Events.IPublishableBusinessEventContainer
   {
     #region Properties - ISaleQuoteContainer.API
 

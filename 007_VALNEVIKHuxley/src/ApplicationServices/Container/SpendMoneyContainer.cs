@@ -14,7 +14,7 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container
     /// property must itself be of a serializable type or serializing the container fails.
     /// </summary>
     [Serializable]
-    public class SpendMoneyContainer : ISpendMoneyContainer
+    public class SpendMoneyContainer : ISpendMoneyContainer, API.Events.IPublishableBusinessEventContainer
     {
         #region ISpendMoneyContainer Members
         
