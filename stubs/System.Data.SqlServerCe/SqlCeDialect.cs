@@ -43,8 +43,9 @@ namespace System.Data.SqlServerCe
                 text = NationalText.Replace(text, m => m.Value + " COLLATE NOCASE");
             }
             text = TranslateTop(text);
+            // SQLite's own tables (sqlite_sequence and the like) are left out: SQL CE has none.
             text = InformationSchemaTables.Replace(
-                text, "(SELECT name COLLATE NOCASE AS TABLE_NAME, 'BASE TABLE' AS TABLE_TYPE FROM sqlite_master WHERE type = 'table')");
+                text, "(SELECT name COLLATE NOCASE AS TABLE_NAME, 'BASE TABLE' AS TABLE_TYPE FROM sqlite_master WHERE type = 'table' AND name NOT LIKE 'sqlite\\_%' ESCAPE '\\')");
 
             return Regex.Replace(text, "\u0001(\\d+)\u0001", m => literals[int.Parse(m.Groups[1].Value)]);
         }

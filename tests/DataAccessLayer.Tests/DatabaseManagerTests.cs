@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Data.Common;
 using System.Data.SqlServerCe;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using Microsoft.EntityFrameworkCore;
@@ -110,20 +111,37 @@ namespace DataAccessLayer.Tests
         [Fact]
         public void BulkOperations_updates_the_rows_matching_the_filter_and_items_in_one_statement()
         {
-            using (var dc = new Rows())
+            var culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            try
             {
-                var connection = dc.Database.GetDbConnection();
-                dc.Database.OpenConnection();
-                dc.Database.ExecuteSqlRaw("CREATE TABLE [Row] ([RecordID] INT, [Name] TEXT, [IsActive] INT, [Amount] NUMERIC);" +
-                    "INSERT INTO [Row] VALUES (1, 'a', 1, 5), (2, 'O''b', 1, 5), (3, 'c', 1, 5), (4, 'a', 0, 5)");
-                var affected = BulkOperations.UpdateSet<Row, Row, string>(dc, r => r.IsActive == true,
-                    new BulkOperations.ItemSetSpecifier<Row, string> { PropertySelector = r => r.Name, Values = new[] { "a", "O'b" }, IncludeItems = true },
-                    new ColumnAssignment<Row, decimal?>(r => r.Amount, null, connection), new ColumnAssignment<Row, bool>(r => r.IsActive, false, connection));
-                Assert.Equal(2, affected);
-                Assert.Equal("1,2", Scalar(dc, "SELECT GROUP_CONCAT([RecordID]) FROM (SELECT [RecordID] FROM [Row] WHERE [Amount] IS NULL AND [IsActive] = 0 ORDER BY 1)"));
+                using (var dc = new Rows())
+                {
+                    var connection = dc.Database.GetDbConnection();
+                    dc.Database.OpenConnection();
+                    dc.Database.ExecuteSqlRaw("CREATE TABLE [Row] ([RecordID] INT, [Name] TEXT, [IsActive] INT, [Amount] NUMERIC);" +
+                        "INSERT INTO [Row] VALUES (1, 'a', 1, 5), (2, 'O''b', 1, 5), (3, NULL, 1, 5), (4, 'a', 1, 5)");
+                    var affected = BulkOperations.UpdateSet<Row, Row, int>(dc, r => r.Name != null && r.IsActive == true,
+                        new BulkOperations.ItemSetSpecifier<Row, int> { PropertySelector = r => r.Id, Values = new[] { 1, 2, 3 }, IncludeItems = true },
+                        new ColumnAssignment<Row, decimal?>(r => r.Amount, 1234.5m, connection), new ColumnAssignment<Row, bool>(r => r.IsActive, false, connection));
+                    Assert.Equal(2, affected);
+                    Assert.Equal("1,2", Scalar(dc, "SELECT GROUP_CONCAT([RecordID]) FROM (SELECT [RecordID] FROM [Row] WHERE [Amount] = 1234.5 AND [IsActive] = 0 ORDER BY 1)"));
 
-                Assert.Equal(4, BulkOperations.UpdateSet<Row, Row>(dc, null, new ColumnAssignment<Row, string>(r => r.Name, "n", connection)));
-                Assert.Throws<ArgumentException>(() => BulkOperations.UpdateSet<Row, Row>(dc, r => r.Id == 1));
+                    Assert.Equal(1, BulkOperations.UpdateSet<Row, Row, decimal?>(dc, r => r.Name == null,
+                        new BulkOperations.ItemSetSpecifier<Row, decimal?> { PropertySelector = r => r.Amount, Values = new decimal?[] { 1234.5m } },
+                        new ColumnAssignment<Row, decimal?>(r => r.Amount, null, connection)));
+                    Assert.Equal(3L, Scalar(dc, "SELECT [RecordID] FROM [Row] WHERE [Amount] IS NULL"));
+
+                    Assert.Equal(3, BulkOperations.UpdateSet<Row, Row, string>(dc, null,
+                        new BulkOperations.ItemSetSpecifier<Row, string> { PropertySelector = r => r.Name, Values = new[] { "a", "O'b" }, IncludeItems = true },
+                        new ColumnAssignment<Row, string>(r => r.Name, "n", connection)));
+                    Assert.Equal(4, BulkOperations.UpdateSet<Row, Row>(dc, null, new ColumnAssignment<Row, string>(r => r.Name, "n", connection)));
+                    Assert.Throws<ArgumentException>(() => BulkOperations.UpdateSet<Row, Row>(dc, r => r.Id == 1));
+                }
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
             }
         }
 

@@ -40,7 +40,7 @@ namespace DataAccessLayer.Tests
             var name = "O'Neil";
             Assert.Equal("\"RecordID\" = 5 AND \"Name\" = 'O''Neil' OR  NOT \"IsActive\" = 1",
                 Sql(r => r.Id == 5 && r.Name == name || !(r.IsActive == true)));
-            Assert.Equal("\"Name\" <> NULL AND \"Date\" >= '01/31/2020'", Sql(r => r.Name != null && r.Date >= new DateTime(2020, 1, 31, 13, 0, 0)));
+            Assert.Equal("\"Name\" IS NOT NULL AND \"Date\" >= '01/31/2020'", Sql(r => r.Name != null && r.Date >= new DateTime(2020, 1, 31, 13, 0, 0)));
             Assert.Equal("\"Day\" = 2", Sql(r => r.Day == DayOfWeek.Tuesday));
         }
 

@@ -145,8 +145,9 @@ namespace VALNEVIK.Huxley.DataAccessLayer.Data
         internal static string ComputeInClause<TObject,TValue>(ItemSetSpecifier<TObject, TValue> items)
         {
             // An empty or null Values list produces no clause, so the filter is not narrowed, even
-            // when IncludeItems is true. Example output: "\"Id\" NOT IN (3, 4)".
-            return items != null && items.PropertySelector != null && items.Values != null && items.Values.Any() ?  $"\"{ObjectDescriber.GetName(items.PropertySelector)}\" {(items.IncludeItems ? string.Empty : "NOT ")}IN ({ItemAggregator(items.Values)})" : string.Empty;
+            // when IncludeItems is true. The column is named as QueryTranslator names it ([Column]
+            // name first). Example output: "\"RecordID\" NOT IN (3, 4)".
+            return items != null && items.PropertySelector != null && items.Values != null && items.Values.Any() ?  $"{QueryTranslator.TranslateToSql(items.PropertySelector)} {(items.IncludeItems ? string.Empty : "NOT ")}IN ({ItemAggregator(items.Values)})" : string.Empty;
         }
 
         private static string ItemAggregator<TValue>(IEnumerable<TValue> items)
@@ -158,9 +159,9 @@ namespace VALNEVIK.Huxley.DataAccessLayer.Data
 
         private static string ItemFormatter<TValue>(TValue value)
         {
-            // Quotes are added only when TValue is exactly string. Other values are written with
-            // ToString in the current culture.
-            return string.Format(typeof(TValue) == typeof(string) ? "'{0}'" : "{0}", value is string text ? text.Replace("'", "''") : (object)value);
+            // Quotes are added only when TValue is exactly string. Other values are written in the
+            // invariant culture, so 1234.5 stays one value.
+            return string.Format(System.Globalization.CultureInfo.InvariantCulture, typeof(TValue) == typeof(string) ? "'{0}'" : "{0}", value is string text ? text.Replace("'", "''") : (object)value);
         }
 
         private static string FindTableForEntityType(Type type)

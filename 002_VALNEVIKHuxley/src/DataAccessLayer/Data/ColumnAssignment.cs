@@ -83,9 +83,9 @@ namespace VALNEVIK.Huxley.DataAccessLayer.Data
                             break;
                         }
 
-                        // Other types use ToString in the current culture, so decimal separators
-                        // depend on the thread culture.
-                        formattedValue = Value.ToString();
+                        // Other types are written in the invariant culture, so a decimal point is
+                        // always '.' whatever the thread culture.
+                        formattedValue = Convert.ToString(Value, CultureInfo.InvariantCulture);
                         break;
                 }
             }

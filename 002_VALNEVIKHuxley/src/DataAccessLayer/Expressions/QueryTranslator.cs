@@ -52,6 +52,8 @@ namespace VALNEVIK.Huxley.DataAccessLayer.Expressions
             // Left operand, operator and right operand are written in that order with no grouping,
             // so operators take SQL's own precedence.
             Visit(b.Left);
+            // A comparison with null is written IS [NOT] NULL: "= NULL" and "<> NULL" match no row.
+            var withNull = b.Right.NodeType == ExpressionType.Constant && ((ConstantExpression)b.Right).Value == null;
             switch (b.NodeType)
             {
                 case ExpressionType.And:
@@ -64,10 +66,10 @@ namespace VALNEVIK.Huxley.DataAccessLayer.Expressions
                     _sb.Append(" OR ");
                     break;
                 case ExpressionType.Equal:
-                    _sb.Append(" = ");
+                    _sb.Append(withNull ? " IS " : " = ");
                     break;
                 case ExpressionType.NotEqual:
-                    _sb.Append(" <> ");
+                    _sb.Append(withNull ? " IS NOT " : " <> ");
                     break;
                 case ExpressionType.LessThan:
                     _sb.Append(" < ");
