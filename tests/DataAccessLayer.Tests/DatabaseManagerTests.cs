@@ -127,7 +127,7 @@ namespace DataAccessLayer.Tests
                     Assert.Equal(2, affected);
                     Assert.Equal("1,2", Scalar(dc, "SELECT GROUP_CONCAT([RecordID]) FROM (SELECT [RecordID] FROM [Row] WHERE [Amount] = 1234.5 AND [IsActive] = 0 ORDER BY 1)"));
 
-                    Assert.Equal(1, BulkOperations.UpdateSet<Row, Row, decimal?>(dc, r => r.Name == null,
+                    Assert.Equal(1, BulkOperations.UpdateSet<Row, Row, decimal?>(dc, r => r.Name == null && r.Amount < 1234.5m,
                         new BulkOperations.ItemSetSpecifier<Row, decimal?> { PropertySelector = r => r.Amount, Values = new decimal?[] { 1234.5m } },
                         new ColumnAssignment<Row, decimal?>(r => r.Amount, null, connection)));
                     Assert.Equal(3L, Scalar(dc, "SELECT [RecordID] FROM [Row] WHERE [Amount] IS NULL"));

@@ -123,7 +123,8 @@ namespace VALNEVIK.Huxley.DataAccessLayer.Expressions
                         // rejected.
                         throw new System.NotSupportedException(string.Format("The constant for '{0}' is not supported", c.Value));
                     default:
-                        _sb.Append(c.Value);
+                        // Numbers are written in the invariant culture, as SQL reads them (1234.5, not 1234,5).
+                        _sb.Append(System.Convert.ToString(c.Value, System.Globalization.CultureInfo.InvariantCulture));
                         break;
                 }
             }
