@@ -1,8 +1,9 @@
 // Stand-in for AR.Common.Database's SQL Server Compact helpers (the maker's library is not served).
 // Written from the callers in VALNEVIK.Huxley.DataAccessLayer: the late-bound SQLCeExtension.Execute entry
 // point, the updatable record handed to row-mapping actions, and the file-wrapper factory of network mode.
-// The SQL CE work runs on the System.Data.SqlServerCe stand-in; "BuildDbContextOptions" (an EF Core SQL CE
-// provider) has no served counterpart and is not provided.
+// The SQL CE work runs on the System.Data.SqlServerCe stand-in. "BuildDbContextOptions" (EF Core options for a
+// company file) hands EF Core's work to its SQLite provider, run on the caller's own SQL CE connection, whose
+// SQLite file the stand-in keeps: EF Core opens that connection only when it is closed and never disposes it.
 namespace AR.Common.Database
 {
     using System;
@@ -11,6 +12,7 @@ namespace AR.Common.Database
     using System.Data.Common;
     using System.Linq;
     using System.Reflection;
+    using Microsoft.EntityFrameworkCore;
 
     /// <summary>The record being inserted; row-mapping actions set its values by ordinal.</summary>
     public interface ISqlCeUpdatableRecord
@@ -97,6 +99,15 @@ namespace AR.Common.Database
                 }
             }
             return null;
+        }
+
+        /// <summary>
+        /// Points the builder at the company file of <paramref name="connection"/>: EF Core's SQLite provider on that
+        /// connection, with relational null semantics as the caller's SQL Server branch sets.
+        /// </summary>
+        private static object BuildDbContextOptions(DbContextOptionsBuilder builder, DbConnection connection)
+        {
+            return builder.UseSqlite(connection, c => c.UseRelationalNulls());
         }
 
         private class UpdatableRecord : ISqlCeUpdatableRecord
