@@ -50,7 +50,7 @@ namespace VALNEVIK.Huxley.VersionIndependent.Utilities
             // e.g. "Logs" or a bare "2019", are logged and skipped.
             using (var registryKey = GetHuxleyServerRegistryKey())
             {
-                if (registryKey == null)
+                if (registryKey == null || registryKey.GetRegistryKey() == null)
                     throw new HuxleyVersionIndependentUtilitiesException("Cannot find Huxley Server registry entry.");
 
                 var subKeyNames = registryKey.GetSubKeyNames();
@@ -81,7 +81,7 @@ namespace VALNEVIK.Huxley.VersionIndependent.Utilities
             {
                 using (var registryKey = GetHuxleyServerRegistryKey())
                 {
-                    if (registryKey == null) return defaultValue;
+                    if (registryKey == null || registryKey.GetRegistryKey() == null) return defaultValue;
 
                     return registryKey.GetValue(key, defaultValue) ?? defaultValue;
                 }
@@ -100,9 +100,9 @@ namespace VALNEVIK.Huxley.VersionIndependent.Utilities
             {
                 using (var rootKey = GetHuxleyServerRegistryKey())
                 {
-                    // OpenSubKey wraps even a missing key, so presence is tested through
-                    // GetRegistryKey rather than by checking the wrapper for null.
-                    if (rootKey.GetRegistryKey() == null) return defaultValue;
+                    // A missing SOFTWARE or VALNEVIK key gives null; OpenSubKey wraps even a
+                    // missing key, so presence is also tested through GetRegistryKey.
+                    if (rootKey == null || rootKey.GetRegistryKey() == null) return defaultValue;
 
                     // versionNo is used as the subkey name exactly as given.
                     using (var registryKey = rootKey.OpenSubKey(versionNo))

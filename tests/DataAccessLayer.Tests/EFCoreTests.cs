@@ -149,7 +149,10 @@ namespace DataAccessLayer.Tests
 namespace DataAccessLayer.Tests
 {
     using Microsoft.EntityFrameworkCore.Infrastructure;
+    using Microsoft.EntityFrameworkCore.Query;
+    using Microsoft.EntityFrameworkCore.Query.SqlExpressions;
     using VALNEVIK.Huxley.DataAccessLayer.Utilities;
+    using DbFunctions = VALNEVIK.Huxley.Utilities.Context.DbFunctions;
 
     public class OptionsTests
     {
@@ -162,6 +165,42 @@ namespace DataAccessLayer.Tests
                 Assert.IsType<HuxleyLazyLoader>(context.GetService<ILazyLoader>());
                 Assert.IsType<LoadInvoker>(context.GetService<ILoadInvoker>());
                 Assert.Same(context.GetService<ILoadInvoker>(), context.GetService<ILoadInvoker>());
+            }
+        }
+    }
+
+    public class DbFunctionSqlTests
+    {
+        public class Price
+        {
+            public int Id { get; set; }
+            public decimal Amount { get; set; }
+            public double Rate { get; set; }
+            public string Code { get; set; }
+        }
+
+        private class PriceContext : DbContext
+        {
+            public PriceContext(DbContextOptions options) : base(options) { }
+            public DbSet<Price> Prices { get; set; }
+            protected override void OnModelCreating(ModelBuilder modelBuilder) => modelBuilder.RegisterDbFunctions();
+        }
+
+        [Fact]
+        public void Db_functions_give_sql_servers_built_in_functions()
+        {
+            using (var connection = new System.Data.SqlClient.SqlConnection("Data Source=localhost;Initial Catalog=Co"))
+            using (var context = new PriceContext(new DbContextOptionsBuilder().GetOptions(connection)))
+            {
+                var query = context.Prices.Select(p => new { R = DbFunctions.Round(p.Amount, 2), C = DbFunctions.CharIndex("x", p.Code), D = DbFunctions.ConvertToDecimal(p.Rate, 18, 2) });
+                // The steps EF Core takes to compile the query, up to the SQL Server command text; nothing connects.
+                var compilation = context.GetService<IQueryCompilationContextFactory>().Create(false);
+                var expression = context.GetService<IQueryTranslationPreprocessorFactory>().Create(compilation).Process(query.Expression);
+                expression = context.GetService<IQueryableMethodTranslatingExpressionVisitorFactory>().Create(compilation.Model).Visit(expression);
+                expression = context.GetService<IQueryTranslationPostprocessorFactory>().Create(compilation).Process(expression);
+                var select = (SelectExpression)((ShapedQueryExpression)expression).QueryExpression;
+                Assert.Equal("SELECT ROUND([p].[Amount], 2) AS [R], CHARINDEX(N'x', [p].[Code]) AS [C], CONVERT(DECIMAL(18, 2), [p].[Rate]) AS [D]" + Environment.NewLine + "FROM [Prices] AS [p]",
+                    context.GetService<IQuerySqlGeneratorFactory>().Create().GetCommand(select).CommandText);
             }
         }
     }

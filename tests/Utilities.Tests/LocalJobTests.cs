@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data.Common;
 using System.IO;
 using System.Linq;
+using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.Text;
 using Microsoft.Win32;
@@ -103,21 +104,36 @@ namespace Utilities.Tests
             public bool GetOAuthFeatureSwitch() => GetAppSetting("OAuthFeatureSwitch", true);
         }
 
-        [Fact]
-        public void Binding_helper_builds_gzip_bindings_whose_encoder_round_trips_a_message()
+        [ServiceContract]
+        public interface IEcho
         {
-            var helper = new BindingHelper(new Settings(new Dictionary<string, object>()));
-            var binding = helper.CreateHuxleyServerNetworkModeBinding();
-            var encoding = binding.CreateBindingElements().Find<MessageEncodingBindingElement>();
-            Assert.IsType<GZipMessageEncodingBindingElement>(encoding);
+            [OperationContract]
+            string Echo(string text);
+        }
 
-            var encoder = encoding.CreateMessageEncoderFactory().Encoder;
-            var message = Message.CreateMessage(encoder.MessageVersion, "urn:test/Op", "payload text");
-            var buffers = BufferManager.CreateBufferManager(1 << 20, 1 << 20);
-            var bytes = encoder.WriteMessage(message, 1 << 20, buffers);
-            Assert.Equal(0x1f, bytes.Array[bytes.Offset]); // gzip magic
-            var read = encoder.ReadMessage(bytes, buffers, encoder.ContentType);
-            Assert.Equal("payload text", read.GetBody<string>());
+        public class EchoService : IEcho
+        {
+            public string Echo(string text) => "echo " + text;
+        }
+
+        [Fact]
+        public void Network_mode_gzip_binding_carries_a_call_from_client_to_service_host()
+        {
+            var helper = new BindingHelper(new Settings(new Dictionary<string, object> { { "TierMode", 4 } }));
+            var serverBinding = helper.CreateHuxleyServerNetworkModeBinding();
+            Assert.IsType<GZipMessageEncodingBindingElement>(serverBinding.CreateBindingElements().Find<MessageEncodingBindingElement>());
+
+            var address = new Uri("http://127.0.0.1:" + LocalHttpServer.FreePort() + "/Echo");
+            var host = new ServiceHost(typeof(EchoService), address);
+            host.AddServiceEndpoint(typeof(IEcho), serverBinding, "");
+            host.Open();
+            try
+            {
+                var factory = new ChannelFactory<IEcho>(helper.CreateHuxleyClientBinding(null, null, null), new EndpointAddress(address));
+                Assert.Equal("echo over gzip", factory.CreateChannel().Echo("over gzip"));
+                factory.Close();
+            }
+            finally { host.Close(); }
 
             var plain = new BindingHelper(new Settings(new Dictionary<string, object> { { "EnableCompression", false } })).CreateCollabServerBindingOAuth();
             Assert.IsType<TextMessageEncodingBindingElement>(plain.CreateBindingElements().Find<MessageEncodingBindingElement>());
@@ -238,22 +254,6 @@ namespace Utilities.Tests
             // The shipped mapping lists no schema/product pair, so no product version is known.
             Assert.Empty(DatabaseSchemaVersion.GetCompanyFileDBCompatibleMapping());
             Assert.Null(DatabaseSchemaVersion.ProductVersionFromSchemaVersion(DatabaseSchemaVersion.Current));
-        }
-
-        [Fact]
-        public void Db_functions_register_and_convert_translates_to_sql_convert()
-        {
-            var builder = new Microsoft.EntityFrameworkCore.ModelBuilder(new Microsoft.EntityFrameworkCore.Metadata.Conventions.ConventionSet());
-            builder.RegisterDbFunctions();
-            var function = Microsoft.EntityFrameworkCore.RelationalModelExtensions.FindDbFunction(builder.Model, typeof(DbFunctions).GetMethod("ConvertToDecimal"));
-            var value = new Microsoft.EntityFrameworkCore.Query.SqlExpressions.SqlConstantExpression(System.Linq.Expressions.Expression.Constant(1.5), null);
-            var precision = new Microsoft.EntityFrameworkCore.Query.SqlExpressions.SqlConstantExpression(System.Linq.Expressions.Expression.Constant(18), null);
-            var scale = new Microsoft.EntityFrameworkCore.Query.SqlExpressions.SqlConstantExpression(System.Linq.Expressions.Expression.Constant(2), null);
-            var sql = (Microsoft.EntityFrameworkCore.Query.SqlExpressions.SqlFunctionExpression)function.Translation(new[] { value, precision, scale });
-            Assert.Equal("CONVERT", sql.Name);
-            Assert.Equal("DECIMAL(18, 2)", ((Microsoft.EntityFrameworkCore.Query.SqlExpressions.SqlFragmentExpression)sql.Arguments[0]).Sql);
-            Assert.Same(value, sql.Arguments[1]);
-            Assert.NotNull(Microsoft.EntityFrameworkCore.RelationalModelExtensions.FindDbFunction(builder.Model, typeof(DbFunctions).GetMethod("CharIndex")));
         }
 
         [Fact]

@@ -37,5 +37,28 @@ namespace VersionIndependent.Utilities.Tests
             Assert.Null(settings.GetHuxleyServerRegValue("LibraryServicePortNo", null, "2019.1"));
             Directory.Delete(RegistryPath, true);
         }
+
+        [Fact]
+        public void LookupsWithNoServerKeyGiveNullPortsDefaultsAndTheirOwnError()
+        {
+            // Two local-machine roots: one with no SOFTWARE key, one with SOFTWARE\VALNEVIK but no HuxleyServer.
+            var root = @"NoServer-" + Guid.NewGuid().ToString("N");
+            Microsoft.Win32.Registry.LocalMachine.CreateSubKey(root + @"\Bare").Close();
+            Microsoft.Win32.Registry.LocalMachine.CreateSubKey(root + @"\Installed\SOFTWARE\VALNEVIK").Close();
+            foreach (var name in new[] { "Bare", "Installed" })
+            {
+                using (var key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(root + @"\" + name))
+                {
+                    var helper = new WinRegistryHelper(new RegistryKeyWrapper(key));
+                    Assert.Null(helper.GetLibraryServerPortNumber());
+                    Assert.Null(helper.GetServerLocatorPortNumber());
+                    Assert.Null(helper.GetServerPortNumber("2019.1"));
+                    Assert.Equal("none", helper.GetHuxleyServerValue("LibraryServicePortNo", "none"));
+                    Assert.Equal("none", helper.GetVersionedHuxleyServerValue("2019.1", "ServicePortNo", "none"));
+                    Assert.Throws<HuxleyVersionIndependentUtilitiesException>(() => helper.GetInstalledServersVersion());
+                }
+            }
+            Microsoft.Win32.Registry.LocalMachine.DeleteSubKeyTree(root);
+        }
     }
 }

@@ -15,7 +15,8 @@ namespace VALNEVIK.Huxley.Utilities.Context
     public static class DbFunctions
     {
         /// <summary>
-        /// An empty schema makes the call emit as plain ROUND, with no schema prefix.
+        /// Registered with a translation to the built-in ROUND: EF Core 3 puts [dbo] before a
+        /// function with no schema, even an empty one.
         /// </summary>
         [DbFunction("ROUND", Schema = "")]
         public static decimal Round(decimal value, int precision)
@@ -40,12 +41,14 @@ namespace VALNEVIK.Huxley.Utilities.Context
         /// </summary>
         public static ModelBuilder RegisterDbFunctions(this ModelBuilder modelBuilder)
         {
-            modelBuilder.HasDbFunction(() => Round(0m, 0));
+            modelBuilder.HasDbFunction(() => Round(0m, 0))
+                        .HasTranslation(args => SqlFunctionExpression.Create("ROUND", args, typeof(decimal), null));
 
             modelBuilder.HasDbFunction(typeof(DbFunctions).GetMethod("ConvertToDecimal"))
                         .HasTranslation(args => ConvertToDecimalTranslator(args));
 
-            modelBuilder.HasDbFunction(() => CharIndex("", ""));
+            modelBuilder.HasDbFunction(() => CharIndex("", ""))
+                        .HasTranslation(args => SqlFunctionExpression.Create("CHARINDEX", args, typeof(int), null));
 
             return modelBuilder;
         }

@@ -43,65 +43,6 @@ namespace VALNEVIK.Huxley.ServiceModel.Compression
             get { return _binding; }
         }
 
-        public override IChannelFactory<TChannel> BuildChannelFactory<TChannel>(BindingParameterCollection parameters)
-        {
-            return _binding.BuildChannelFactory<TChannel>(parameters);
-        }
-
-        public override IChannelListener<TChannel> BuildChannelListener<TChannel>(params object[] parameters)
-        {
-            return _binding.BuildChannelListener<TChannel>(parameters);
-        }
-
-        public override IChannelListener<TChannel> BuildChannelListener<TChannel>(Uri listenUriBaseAddress, params object[] parameters)
-        {
-            return _binding.BuildChannelListener<TChannel>(listenUriBaseAddress, parameters);
-        }
-
-        public override IChannelListener<TChannel> BuildChannelListener<TChannel>(Uri listenUriBaseAddress, string listenUriRelativeAddress,
-            params object[] parameters)
-        {
-            return _binding.BuildChannelListener<TChannel>(listenUriBaseAddress, listenUriRelativeAddress, parameters);
-        }
-
-        public override IChannelListener<TChannel> BuildChannelListener<TChannel>(Uri listenUriBaseAddress, string listenUriRelativeAddress,
-            ListenUriMode listenUriMode, params object[] parameters)
-        {
-            return _binding.BuildChannelListener<TChannel>(listenUriBaseAddress, listenUriRelativeAddress, listenUriMode, parameters);
-        }
-
-        public override IChannelListener<TChannel> BuildChannelListener<TChannel>(BindingParameterCollection parameters)
-        {
-            return _binding.BuildChannelListener<TChannel>(parameters);
-        }
-
-        public override IChannelListener<TChannel> BuildChannelListener<TChannel>(Uri listenUriBaseAddress, BindingParameterCollection parameters)
-        {
-            return _binding.BuildChannelListener<TChannel>(listenUriBaseAddress, parameters);
-        }
-
-        public override IChannelListener<TChannel> BuildChannelListener<TChannel>(Uri listenUriBaseAddress, string listenUriRelativeAddress,
-            BindingParameterCollection parameters)
-        {
-            return _binding.BuildChannelListener<TChannel>(listenUriBaseAddress, listenUriRelativeAddress, parameters);
-        }
-
-        public override IChannelListener<TChannel> BuildChannelListener<TChannel>(Uri listenUriBaseAddress, string listenUriRelativeAddress,
-            ListenUriMode listenUriMode, BindingParameterCollection parameters)
-        {
-            return _binding.BuildChannelListener<TChannel>(listenUriBaseAddress, listenUriRelativeAddress, listenUriMode, parameters);
-        }
-
-        public override bool CanBuildChannelFactory<TChannel>(BindingParameterCollection parameters)
-        {
-            return _binding.CanBuildChannelFactory<TChannel>(parameters);
-        }
-
-        public override bool CanBuildChannelListener<TChannel>(BindingParameterCollection parameters)
-        {
-            return _binding.CanBuildChannelListener<TChannel>(parameters);
-        }
-
         public override BindingElementCollection CreateBindingElements()
         {
             //Call CreateBindingElements 
