@@ -107,13 +107,13 @@ namespace VALNEVIK.Huxley.Library.MetadataCache.Utilities
                     throw new OperationCanceledException("During item processing", exception, ((OperationCanceledException)exception).CancellationToken);
                 }
 
-                // A failure that cannot be retried ends this worker. Processing does not continue
-                // with the next item.
+                // A failure that cannot be retried is reported, and processing continues with the
+                // next item.
                 if (!_retryPolicy.ShouldRetry(item.Value, exception))
                 {
                     RaiseUnretryableError(item, false, exception);
                     item.Dispose();
-                    return;
+                    continue;
                 }
                 _retryingItems.TryAdd(item, null);
                 // The count includes the failed attempt. The first retry therefore uses iteration
@@ -129,7 +129,7 @@ namespace VALNEVIK.Huxley.Library.MetadataCache.Utilities
                     _retryingItems.TryRemove(item, out result);
                     RaiseUnretryableError(item, true, exception);
                     item.Dispose();
-                    return;
+                    continue;
                 }
 
                 _log.DebugException("Scheduling item for retry after exception", exception);
