@@ -86,9 +86,13 @@ namespace VALNEVIK.Huxley.DataAccessLayer.Data
 
         void IEFCoreTable.Attach(object entity, object original)
         {
-            // Copies the values of original onto the current values after attaching. Attach does
-            // not change the entity's state here.
-            PerformAttach(entity, entry => entry.CurrentValues.SetValues(original));
+            // Copies the values of original onto the original values after attaching, then detects
+            // changes so that only the members that differ are marked as modified.
+            PerformAttach(entity, entry =>
+            {
+                entry.OriginalValues.SetValues(original);
+                entry.DetectChanges();
+            });
         }
 
         void IEFCoreTable.AttachAll(IEnumerable entities)
