@@ -97,9 +97,9 @@ namespace VALNEVIK.Huxley.DataAccessLayer
             Expression<Func<TPreviousProperty, TProperty>> navigationPropertyPath)
             where TEntity : class
         {
-            // Matches only a wrapper whose property type is exactly ICollection of the element;
-            // other collection types fall through.
-            var includableQueryable = source as IncludableQueryable<TEntity, ICollection<TPreviousProperty>>;
+            // Matches any wrapper from this file, whatever collection type the previous
+            // property has.
+            var includableQueryable = source as IIncludableQueryable<TEntity>;
             if (includableQueryable != null)
             {
                 var internalSource = includableQueryable.Queryable as IEFCoreDataSourceInternal<TEntity>;
