@@ -132,7 +132,7 @@ namespace VALNEVIK.Huxley.DataAccessLayer.Utilities
 			try
 			{
 				// For example, "Books" gives "Books_*.mdf", which matches any file starting with
-				// "Books_", not only GUID copies.
+				// "Books_"; only those whose name goes on with a GUID are isolated copies.
 				string pattern = baseFileName + "_*" + FileExtension;
 				string[] orphanedFiles = Directory.GetFiles(directory, pattern);
 
@@ -142,6 +142,13 @@ namespace VALNEVIK.Huxley.DataAccessLayer.Utilities
 					{
 						// A failure on one file is logged and the remaining files are still
 						// processed.
+						string suffix = Path.GetFileNameWithoutExtension(orphanedFile).Substring(baseFileName.Length + 1);
+						Guid parsedGuid;
+						if (!Guid.TryParseExact(suffix, "D", out parsedGuid))
+						{
+							continue;
+						}
+
 						DetachAndDelete(orphanedFile);
 					}
 					catch (Exception ex)
