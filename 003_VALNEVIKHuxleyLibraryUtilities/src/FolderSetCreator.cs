@@ -103,6 +103,8 @@ namespace VALNEVIK.Huxley.Library.Utilities
                 CacheNonStandardGroups(XmlHelper.GetAttributeValue(folderSetNode, "NonStandardGroups", false));
             }
 
+            _propagatedAdminFullAccessUsers = null;
+            _propagatedReadOnlyAccessUsers = null;
             try
             {
                 ProcessFolderNode(folderSetNode, _rootFolder, remove, adminUsers);
@@ -161,7 +163,11 @@ namespace VALNEVIK.Huxley.Library.Utilities
 
             foreach (XmlNode folder in folders)
             {
+                var savedAdminUsers = _propagatedAdminFullAccessUsers;
+                var savedReadOnlyUsers = _propagatedReadOnlyAccessUsers;
                 ProcessFolderNode(folder, currentPath, remove, adminUsers);
+                _propagatedAdminFullAccessUsers = savedAdminUsers;
+                _propagatedReadOnlyAccessUsers = savedReadOnlyUsers;
             }
         }
 
@@ -226,7 +232,9 @@ namespace VALNEVIK.Huxley.Library.Utilities
             {
                 // Lists are ';' separated. For example, spec "A;B" plus adminUsers "C" gives
                 // "A;B;C".
-                users = string.IsNullOrWhiteSpace(users) ? adminUsers : users + ";" + adminUsers;
+                users = string.IsNullOrWhiteSpace(users)
+                    ? (string.IsNullOrEmpty(propagateGroup) ? adminUsers : propagateGroup)
+                    : users + ";" + adminUsers;
             }
             if (!string.IsNullOrEmpty(users))
             {
