@@ -11,9 +11,9 @@ namespace VALNEVIK.Huxley.VersionIndependent.Utilities.Crypto
     internal class CryptoProvider : ICryptoHelper
     {
         /// <summary>
-        /// ASCII turns any non-ASCII character into '?', so such text does not round-trip.
+        /// UTF-8 encodes any character, and ASCII text yields the same bytes as with ASCII.
         /// </summary>
-        private static readonly Encoding Encoding = Encoding.ASCII;
+        private static readonly Encoding Encoding = Encoding.UTF8;
         private readonly X509Certificate2 _certificate;
 
         public CryptoProvider(X509Certificate2 certificate2)
