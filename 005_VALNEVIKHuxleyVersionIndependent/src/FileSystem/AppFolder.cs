@@ -135,7 +135,7 @@ namespace VALNEVIK.Huxley.VersionIndependent.Utilities.FileSystem
 		   // Need to make sure this folder is at a machine level
 		   if (folder == AppFolderType.CompanyAppRoot)
 		   {
-			   return Path.Combine(Environment.GetFolderPath(GetAppDataFolderFromContextType(appContextType)), CompanyName);
+			   return Path.Combine(Environment.GetFolderPath(GetAppDataFolderFromContextType(appContextType == AppContextType.Auto ? AppContextType.AllUser : appContextType)), CompanyName);
 		   }
 
 		   // The entry assembly is null in some hosts, so the executing assembly's version is used
