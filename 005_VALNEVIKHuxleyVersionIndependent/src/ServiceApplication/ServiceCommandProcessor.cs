@@ -80,7 +80,8 @@ namespace VALNEVIK.Huxley.VersionIndependent.Utilities.ServiceApplication
             {
                 if (isInstalled)
                 {
-                    _logger.LogInfo(string.Format("Service '{0}' is already installed", serviceName));
+                    if (_logger != null)
+                        _logger.LogInfo(string.Format("Service '{0}' is already installed", serviceName));
                 }
                 else
                     // install
@@ -107,7 +108,8 @@ namespace VALNEVIK.Huxley.VersionIndependent.Utilities.ServiceApplication
             {
                 if (!isInstalled)
                 {
-                    _logger.LogInfo(string.Format("Service '{0}' is not installed", serviceName));
+                    if (_logger != null)
+                        _logger.LogInfo(string.Format("Service '{0}' is not installed", serviceName));
                 }
                 else
                 {
