@@ -25,7 +25,7 @@ namespace VALNEVIK.Huxley.VersionIndependent.Utilities.ServiceApplication
         {
             string name = installer.Context.Parameters["name"];
 
-            _logger.LogMethodCall("ServiceInstaller.InstallService", name);
+            _logger?.LogMethodCall("ServiceInstaller.InstallService", name);
 
             try
             {
@@ -37,7 +37,7 @@ namespace VALNEVIK.Huxley.VersionIndependent.Utilities.ServiceApplication
             }
             catch (Exception ex)
             {
-                _logger.LogMethodException("ServiceInstaller.InstallService", ex);
+                _logger?.LogMethodException("ServiceInstaller.InstallService", ex);
                 return ErrorLevel.ServiceError;
             }
         }
@@ -46,7 +46,7 @@ namespace VALNEVIK.Huxley.VersionIndependent.Utilities.ServiceApplication
         {
             string name = installer.Context.Parameters["name"];
 
-            _logger.LogMethodCall("ServiceInstaller.SetRecoveryOptions", name);
+            _logger?.LogMethodCall("ServiceInstaller.SetRecoveryOptions", name);
 
             try
             {
@@ -60,7 +60,7 @@ namespace VALNEVIK.Huxley.VersionIndependent.Utilities.ServiceApplication
             }
             catch (Exception ex)
             {
-                _logger.LogMethodException("ServiceInstaller.SetRecoveryOptions", ex);
+                _logger?.LogMethodException("ServiceInstaller.SetRecoveryOptions", ex);
                 return ErrorLevel.ServiceError;
             }
         }
@@ -69,7 +69,7 @@ namespace VALNEVIK.Huxley.VersionIndependent.Utilities.ServiceApplication
         {
             string name = installer.Context.Parameters["name"];
 
-            _logger.LogMethodCall("ServiceInstaller.StartService", name);
+            _logger?.LogMethodCall("ServiceInstaller.StartService", name);
 
             try
             {
@@ -81,7 +81,7 @@ namespace VALNEVIK.Huxley.VersionIndependent.Utilities.ServiceApplication
             }
             catch (Exception ex)
             {
-                _logger.LogMethodException("ServiceInstaller.StartService", ex);
+                _logger?.LogMethodException("ServiceInstaller.StartService", ex);
                 return ErrorLevel.ServiceError;
             }
         }
@@ -89,7 +89,7 @@ namespace VALNEVIK.Huxley.VersionIndependent.Utilities.ServiceApplication
         public ErrorLevel UninstallService(Installer installer)
         {
             string name = installer.Context.Parameters["name"];
-            _logger.LogMethodCall("ServiceInstaller.UninstallService", name);
+            _logger?.LogMethodCall("ServiceInstaller.UninstallService", name);
 
             try
             {
@@ -102,7 +102,7 @@ namespace VALNEVIK.Huxley.VersionIndependent.Utilities.ServiceApplication
             }
             catch (Exception ex)
             {
-                _logger.LogMethodException("ServiceInstaller.UninstallService", ex);
+                _logger?.LogMethodException("ServiceInstaller.UninstallService", ex);
                 return ErrorLevel.ServiceError;
             }
         }
