@@ -41,9 +41,10 @@ namespace VALNEVIK.Huxley.Utilities.Async
                 _Started = true;
             }
 
-            // The token is passed only to the function and not to StartNew, so the task ends
-            // cancelled only if the function observes cancellation and throws.
-            Task.Factory.StartNew(() => _Func(_CancellationTokenSource.Token))
+            // The token is passed to both the function and StartNew, so the task ends
+            // cancelled when the function observes cancellation and throws.
+            var token = _CancellationTokenSource.Token;
+            Task.Factory.StartNew(() => _Func(token), token)
                 .ContinueWith(OnCompleted, _CallbackScheduler);
         }
 
