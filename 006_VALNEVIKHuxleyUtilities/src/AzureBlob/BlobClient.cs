@@ -34,8 +34,10 @@ namespace VALNEVIK.Huxley.Utilities.AzureBlob
 
         public void DownloadFirstBlobFromContainerToStream(string containerUri, string sharedAccessSignature, Stream destinationStream)
         {
+            var startPosition = destinationStream.CanSeek ? destinationStream.Position : 0;
             new RetryAction(3, 2000).Execute(() =>
             {
+                RewindStream(destinationStream, startPosition);
                 DownloadFirstBlobFromContainerToStreamInternal(containerUri, sharedAccessSignature, destinationStream);
             });
         }
@@ -63,10 +65,12 @@ namespace VALNEVIK.Huxley.Utilities.AzureBlob
                 throw new ArgumentNullException("Blob URI is NULL");
             }
 
-            // Each attempt writes into the same destination stream, which is not reset, so a
-            // failed partial download can leave bytes ahead of the retried data.
+            // Each attempt writes into the same destination stream, which is rewound to its
+            // starting position when it can seek.
+            var startPosition = destinationStream.CanSeek ? destinationStream.Position : 0;
             new RetryAction(3, 2000).Execute(() =>
             {
+                RewindStream(destinationStream, startPosition);
                 // The timeout caps both a single server request and the whole operation, retries
                 // included.
                 var timeoutTimeSpan = TimeSpan.FromSeconds(timeoutInSeconds);
@@ -93,10 +97,12 @@ namespace VALNEVIK.Huxley.Utilities.AzureBlob
 
         public void UploadBlobStream(string containerUri, string sharedAccessSignature, Stream stream)
         {
+            var startPosition = stream.CanSeek ? stream.Position : 0;
             new RetryAction(3, 2000).Execute(() =>
             {
                 // Every attempt uses a fresh GUID name, so a retry after a partial upload writes
-                // to a different blob. The stream position is not rewound between attempts.
+                // to a different blob. The stream is rewound to its starting position when it can seek.
+                RewindStream(stream, startPosition);
                 var cloudBlockBlob = GetCloudBlockBlob(containerUri, sharedAccessSignature);
                 // Lists the container only for the debug log, and does so before uploading, so the
                 // new blob is not in the list.
@@ -107,8 +113,10 @@ namespace VALNEVIK.Huxley.Utilities.AzureBlob
 
         public void UploadBlobStreamWithName(string containerUri, string sharedAccessSignature, Stream stream, string name)
         {
+            var startPosition = stream.CanSeek ? stream.Position : 0;
             new RetryAction(3, 2000).Execute(() =>
             {
+                RewindStream(stream, startPosition);
                 var blobContainer = GetBlobContainer(containerUri, sharedAccessSignature);
                 var blobRef = blobContainer.GetBlockBlobReference(name);
                 blobRef.UploadFromStream(stream);
@@ -230,6 +238,14 @@ namespace VALNEVIK.Huxley.Utilities.AzureBlob
             if (uri.IsLoopback)
             {
                 blobContainer.ServiceClient.DefaultRequestOptions.ParallelOperationThreadCount = 1;
+            }
+        }
+
+        private static void RewindStream(Stream stream, long position)
+        {
+            if (stream.CanSeek)
+            {
+                stream.Position = position;
             }
         }
     }
