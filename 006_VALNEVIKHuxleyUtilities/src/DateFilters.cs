@@ -30,8 +30,8 @@ namespace VALNEVIK.Huxley.Utilities {
 					_dateFilterEntry = new DateFilterEntry {FromDate = fromDate, ToDate = new DateTime(fromDate.Year, fromDate.Month, DateTime.DaysInMonth(fromDate.Year, fromDate.Month))};
 				} else {
 					//just making sure that we're not trying to store an invalid date filter range when then user changes filterDateFrom
-					if (_dateFilterEntry.FromDate > _dateFilterEntry.ToDate) {
-						// The inverted check looks at the range already stored, before fromDate is
+					if (fromDate > _dateFilterEntry.ToDate) {
+						// The inverted check compares fromDate with the stored ToDate, before fromDate is
 						// applied. Its ToDate then moves to the last day of the new from month.
 						_dateFilterEntry.ToDate = new DateTime(fromDate.Year, fromDate.Month, DateTime.DaysInMonth(fromDate.Year, fromDate.Month));
 					}
@@ -52,8 +52,8 @@ namespace VALNEVIK.Huxley.Utilities {
 					_dateFilterEntry = new DateFilterEntry {FromDate = new DateTime(toDate.Year, toDate.Month, 1), ToDate = toDate};
 				} else {
 					//just making sure we're not trying to store an invalid date filters' range when the user changes filterDateTo
-					if (_dateFilterEntry.FromDate > _dateFilterEntry.ToDate) {
-						_dateFilterEntry.FromDate = new DateTime(_dateFilterEntry.FromDate.Year, _dateFilterEntry.FromDate.Month, 1);
+					if (_dateFilterEntry.FromDate > toDate) {
+						_dateFilterEntry.FromDate = new DateTime(toDate.Year, toDate.Month, 1);
 					}
 
 					_dateFilterEntry.ToDate = toDate;
