@@ -200,7 +200,14 @@ namespace VALNEVIK.Huxley.Utilities.EventEmitter
 
             if (_errorHandling != null)
             {
-                _errorHandling(exception, messageBuilder.ToString());
+                try
+                {
+                    _errorHandling(exception, messageBuilder.ToString());
+                }
+                catch (Exception handlerException)
+                {
+                    Logger.ErrorException(handlerException);
+                }
             }
             
 
