@@ -16,7 +16,7 @@ namespace VALNEVIK.Huxley.Utilities.EventEmitter
         private readonly string _eventHubConnectionString;
         private readonly string _topic;
 
-        private static EventHubClient _eventHubClient;
+        private EventHubClient _eventHubClient;
         private readonly ILogger _logger = LogManager.GetCurrentClassLogger();
         private readonly object _door = new object();
 
@@ -28,8 +28,8 @@ namespace VALNEVIK.Huxley.Utilities.EventEmitter
                 {
                     if (_eventHubClient == null)
                     {
-                        // One client is stored statically and shared by all instances, whatever
-                        // connection string or topic each one was given. Creation is not locked.
+                        // One client is stored per instance, created from that instance's own
+                        // connection string and topic. Creation is not locked.
                         _eventHubClient = EventHubClient.CreateFromConnectionString(_eventHubConnectionString, _topic);
                     }
                     else
