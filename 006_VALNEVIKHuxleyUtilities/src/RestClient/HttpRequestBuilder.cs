@@ -17,10 +17,10 @@ namespace VALNEVIK.Huxley.Utilities.RestClient
                 if (string.Equals("Content-Type", key, StringComparison.OrdinalIgnoreCase))
                 {
                     // GET requests carry no content, so a Content-Type header is skipped for them.
-                    if (request.Method != HttpMethod.Get)
+                    if (request.Method != HttpMethod.Get && request.Content != null)
                     {
-                        // Request.Content must already be set for non-GET methods; a body-less
-                        // POST throws NullReferenceException here.
+                        // A body-less request has no content headers, so the Content-Type is
+                        // skipped for it as well.
                         request.Content.Headers.ContentType = new MediaTypeHeaderValue(customHeaders[key]);
                     }
                 }
