@@ -12,9 +12,8 @@ namespace VALNEVIK.Huxley.Utilities.RestClient
         {
             if (timeout.HasValue)
             {
-                // A timed-out wait is not detected; task.Result below then blocks until the
-                // request finishes.
-                task.Wait(timeout.Value);
+                // A timed-out wait throws a TimeoutException.
+                if (!task.Wait(timeout.Value)) throw new TimeoutException();
             }
             else
             {
@@ -52,7 +51,7 @@ namespace VALNEVIK.Huxley.Utilities.RestClient
         {
             if (timeout.HasValue)
             {
-                task.Wait(timeout.Value);
+                if (!task.Wait(timeout.Value)) throw new TimeoutException();
             }
             else
             {
@@ -85,7 +84,7 @@ namespace VALNEVIK.Huxley.Utilities.RestClient
         {
             if (timeout.HasValue)
             {
-                task.Wait(timeout.Value);
+                if (!task.Wait(timeout.Value)) throw new TimeoutException();
             }
             else
             {
