@@ -157,10 +157,12 @@ namespace VALNEVIK.Huxley.Utilities.RestClient
 
 			var response = MakeHttpRequestAsync(request);
 
-			return HttpResponseMessageTaskHelper.WaitForResponseAndDeserializeAsJson<string>(
+			HttpResponseMessageTaskHelper.WaitForResponseAndEnsureSuccess(
 				response,
 				new TimeSpan(0, 0, timeoutSecond)
 			);
+
+			return response.Result.Content.ReadAsStringAsync().Result;
 		}									
 
 		public Task<HttpResponseMessage> PutJson<TBody>(
