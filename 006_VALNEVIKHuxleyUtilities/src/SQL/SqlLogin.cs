@@ -12,6 +12,7 @@ namespace VALNEVIK.Huxley.Utilities.SQL
         public const int MaxPasswordLength = 100;
 
         private string _login;
+        [NonSerialized]
         private SecureString _securePassword = null;
 
         public SQLLogin() { }
