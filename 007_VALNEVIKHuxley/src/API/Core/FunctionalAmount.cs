@@ -72,15 +72,15 @@ namespace VALNEVIK.Huxley.API.Core
     {
         public static FunctionalAmount Sum(this IEnumerable<FunctionalAmount> source)
         {
-            // Throws on an empty sequence, unlike Enumerable.Sum, because no seed such as Zero is
-            // supplied.
-            return source.Aggregate((x, y) => x + y);
+            // Returns Zero on an empty sequence, like Enumerable.Sum, because Zero is supplied as
+            // the seed.
+            return source.Aggregate(FunctionalAmount.Zero, (x, y) => x + y);
         }
 
         public static FunctionalAmount Sum<T>(this IEnumerable<T> source, Func<T, FunctionalAmount> selector)
         {
-            // Throws on an empty source, since no seed is given.
-            return source.Select(selector).Aggregate((x, y) => x + y);
+            // Returns Zero on an empty source, since Zero is given as the seed.
+            return source.Select(selector).Aggregate(FunctionalAmount.Zero, (x, y) => x + y);
         }
     }
 }
