@@ -156,7 +156,7 @@ namespace VALNEVIK.Huxley.API.ObjectStateHashing
                     var type = property.PropertyType;
 
                     // Href: key-value pairs contain a reference to the value object's actual type.
-                    if(s.Type == typeof(DictionaryEntry)) {
+                    if(s.Type == typeof(DictionaryEntry) && value != null) {
                         type = value.GetType();
                     }
 
