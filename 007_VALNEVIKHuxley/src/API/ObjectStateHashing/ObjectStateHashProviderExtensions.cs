@@ -63,7 +63,7 @@ namespace VALNEVIK.Huxley.API.ObjectStateHashing
 
                 case NodeType.Binary:
 
-                    return instance.GetHashCode();
+                    return BitConverter.ToString((byte[])instance);
 
                 case NodeType.Enum:
                     var valueOfEnum = (Enum)instance;
