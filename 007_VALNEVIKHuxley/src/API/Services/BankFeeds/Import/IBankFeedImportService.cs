@@ -6,8 +6,8 @@ using VALNEVIK.Huxley.API.Services.Core;
 namespace VALNEVIK.Huxley.API.Services.BankFeeds.Import
 {
     /// <summary>
-    /// Operations rely on default wire names, so overloads of Import would clash unless given
-    /// distinct names.
+    /// Operations rely on default wire names, except the later overloads of Import, which carry
+    /// distinct names so they don't clash with the first.
     /// </summary>
     [ServiceContract]
     public interface IBankFeedImportService : IService
@@ -15,13 +15,13 @@ namespace VALNEVIK.Huxley.API.Services.BankFeeds.Import
         [OperationContract]
         void Import(int accountId, string fileContent);
 
-        [OperationContract]
+        [OperationContract(Name = "Import(IBankFeedImportObject)")]
         int Import(IBankFeedImportObject bankFeedImportObject);
 
         /// <summary>
         /// dateFormat sets how ambiguous dates such as 03/04 are read.
         /// </summary>
-        [OperationContract]
+        [OperationContract(Name = "Import(int,string,IBankFeedFileImportObject,ImportDateFormat)")]
         int Import(int accountId, string fileName, IBankFeedFileImportObject data,
             ImportDateFormat dateFormat);
 
