@@ -47,7 +47,7 @@ namespace VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport
         /// Same import, but also returns audit history for every change made. The out list is
         /// filled for the caller.
         /// </summary>
-        [OperationContract]
+        [OperationContract(Name = "Import(ImportSettings,IEnumerable,IEnumerable,List)")]
         IEnumerable<IImportResult> Import(
             ImportSettings settings,
             IEnumerable<string> headers,
