@@ -8,7 +8,7 @@ namespace VALNEVIK.Huxley.API.Services.Core
 {	
     /// <summary>
     /// Contract for object-level and field-level validation. The three Validate overloads share one
-    /// method name, so the field-level one carries an explicit operation name to stay distinct on
+    /// method name, so the field-level ones carry explicit operation names to stay distinct on
     /// the wire.
     /// </summary>
     [ServiceContract]
@@ -37,7 +37,7 @@ namespace VALNEVIK.Huxley.API.Services.Core
         /// <summary>
         /// Validates several named properties in one call rather than one call per field.
         /// </summary>
-        [OperationContract]
+        [OperationContract(Name = "Validate(object, IEnumerable<string>)")]
         IEnumerable<IValidationResult> Validate(object entity, IEnumerable<string> propertyNames);
     }
 }
