@@ -48,5 +48,13 @@ namespace VALNEVIK.Huxley.API.Services.Entities
                    Year == otherKey.Year &&
                    Month == otherKey.Month;
         }
+
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                return ((AccountId * 397) ^ Year) * 397 ^ Month;
+            }
+        }
     }
 }
