@@ -35,14 +35,26 @@ namespace VALNEVIK.Huxley.API.Services.Entities
         }
 
         /// <summary>
-        /// Equal when account, year and month match. A null argument throws; GetHashCode is not
-        /// overridden.
+        /// Equal when account, year and month match. A null argument throws; GetHashCode is
+        /// overridden to match.
         /// </summary>
         public bool Equals(AccountRegisterKey otherKey)
         {
             return AccountId == otherKey.AccountId &&
                    Year == otherKey.Year &&
                    Month == otherKey.Month;
+        }
+
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + _accountId;
+                hash = hash * 31 + _year;
+                hash = hash * 31 + _month;
+                return hash;
+            }
         }
     }
 }
