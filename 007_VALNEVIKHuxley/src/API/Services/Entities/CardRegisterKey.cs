@@ -38,12 +38,23 @@ namespace VALNEVIK.Huxley.API.Services.Entities
         }
 
         /// <summary>
-        /// Compares card, year and month; a null argument throws, and there is no matching hash
-        /// override.
+        /// Compares card, year and month; a null argument throws, and GetHashCode uses the same
+        /// fields.
         /// </summary>
         public bool Equals(CardRegisterKey other)
         {
             return CardId == other.CardId && Year == other.Year && Month == other.Month;
+        }
+
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                int hash = _cardId;
+                hash = (hash * 397) ^ _year;
+                hash = (hash * 397) ^ _month.GetHashCode();
+                return hash;
+            }
         }
     }
 }
