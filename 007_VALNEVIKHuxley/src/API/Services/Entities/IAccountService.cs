@@ -83,6 +83,7 @@ namespace VALNEVIK.Huxley.API.Services.Entities
         /// Gets a list of all the foreign currency accounts
         /// </summary>
         /// <returns>An IList of IAccounts</returns>
+        [OperationContract(Name = "GetForeignCurrencyAccounts()")]
         IList<IAccount> GetForeignCurrencyAccounts();
 
         /// <summary>
