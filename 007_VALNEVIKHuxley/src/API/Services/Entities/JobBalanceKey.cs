@@ -33,11 +33,25 @@ namespace VALNEVIK.Huxley.API.Services.Entities
         }
 
         /// <summary>
-        /// A null argument throws; GetHashCode is not overridden.
+        /// A null argument throws.
         /// </summary>
         public bool Equals(JobBalanceKey other)
         {
             return JobId == other.JobId && AccountId == other.AccountId;
+        }
+
+        public override bool Equals(object obj)
+        {
+            JobBalanceKey other = obj as JobBalanceKey;
+            return other != null && Equals(other);
+        }
+
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                return (_jobId * 397) ^ _accountId;
+            }
         }
     }
 }
