@@ -51,5 +51,18 @@ namespace VALNEVIK.Huxley.API.Services.Entities
                    Year == otherKey.Year &&
                    Month == otherKey.Month;
         }
+
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + _jobId;
+                hash = hash * 31 + _accountId;
+                hash = hash * 31 + _year;
+                hash = hash * 31 + _month;
+                return hash;
+            }
+        }
     }
 }
