@@ -41,5 +41,22 @@ namespace VALNEVIK.Huxley.API.Services.PayrollAU
 						PayrollCategoryId == other.PayrollCategoryId &&
 							PayrollCategoryType == other.PayrollCategoryType;
 		}
+
+		public override bool Equals(object obj)
+		{
+			return obj is EmployeePayrollCategoryRegistersKey other && Equals(other);
+		}
+
+		public override int GetHashCode()
+		{
+			unchecked
+			{
+				var hash = _year;
+				hash = (hash * 397) ^ _employeePayrollDetailsId;
+				hash = (hash * 397) ^ _payrollCategoryId;
+				hash = (hash * 397) ^ _payrollCategoryType.GetHashCode();
+				return hash;
+			}
+		}
 	}
 }
