@@ -9,6 +9,7 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
     /// Bank feed container service; inherits the generic load, process and new-container operations
     /// and adds merge and delete of bank feed accounts.
     /// </summary>
+    [ServiceContract]
     public interface IManageBankFeedsContainerService : IObjectContainerBusinessService<IManageBankFeedsContainer>
     {
         /// <summary>
