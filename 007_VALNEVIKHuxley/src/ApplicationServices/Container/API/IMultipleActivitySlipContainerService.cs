@@ -21,6 +21,7 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
         /// <summary>
         /// Loads slips for one card within the given date range, reusing the caller's cache state.
         /// </summary>
+        [OperationContract]
         ICompositeObject<IMultipleActivitySlipContainer> GetCompositeOject(IEnumerable<IObjectSetVersion> cacheState, int cardId, DateTime dateFrom, DateTime dateTo);
     }
 }
