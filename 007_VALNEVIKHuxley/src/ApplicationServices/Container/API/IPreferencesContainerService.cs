@@ -21,6 +21,7 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
         /// <param name="preferenceName">Name of the preference.</param>
         /// <param name="oldValue">The old value.</param>
         /// <param name="newValue">The new value.</param>
+        [OperationContract]
         void ChangeCompanyPreference(string preferenceName, string oldValue, string newValue);
     }
 }
