@@ -11,8 +11,8 @@ namespace VALNEVIK.Huxley.API.Services.Forms
     public interface ICompanyImagesService : IService
     {
         /// <summary>
-        /// These overloads share C# names but have no explicit Name, so WCF cannot expose them
-        /// under the same default operation name; keep that in mind when hosting this contract.
+        /// These overloads share C# names, so each later overload carries an explicit Name
+        /// to give WCF a distinct operation name when hosting this contract.
         /// </summary>
         [OperationContract]
         void SaveDefaultImage(byte[] image, CompanyImageType imageType);
@@ -27,13 +27,13 @@ namespace VALNEVIK.Huxley.API.Services.Forms
         /// Saves the image to the respective image table.
         /// </summary>
         /// <returns>The Id of the inserted value</returns>
-        [OperationContract]
+        [OperationContract(Name = "SaveDefaultImage(IDataSession,byte[],CompanyImageType)")]
         int SaveDefaultImage(IDataSession ds, byte[] image, CompanyImageType imageType);
 
         /// <summary>
         /// Deletes the image from its respective table.
         /// </summary>
-        [OperationContract]
+        [OperationContract(Name = "DeleteDefaultImage(IDataSession,CompanyImageType)")]
         void DeleteDefaultImage(IDataSession ds, CompanyImageType imageType);
 
         /// <summary>
@@ -45,14 +45,14 @@ namespace VALNEVIK.Huxley.API.Services.Forms
         /// <summary>
         /// Gets the default image from the table by the given data session and image type
         /// </summary>
-        [OperationContract]
+        [OperationContract(Name = "GetDefaultImage(IDataSession,CompanyImageType)")]
         ICompanyImages GetDefaultImage(IDataSession ds, CompanyImageType imageType);
 
         /// <summary>
         /// Gets the Image from the respective image table.
         /// </summary>
         /// <param name="maxCount">Maximum elements to be returned from the list.</param>
-        [OperationContract]
+        [OperationContract(Name = "GetImages(System.Nullable,System.Nullable)")]
         List<ICompanyImages> GetImages(CompanyImageType? imageType, int? maxCount);
 
         /// <summary>
