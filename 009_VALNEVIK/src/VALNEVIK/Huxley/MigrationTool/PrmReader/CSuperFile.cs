@@ -134,7 +134,7 @@ namespace VALNEVIK.Huxley.MigrationTool.PrmReader
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions()]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool p)
         {
-            if (p)
+            if (p && !m_disposed)
             {
                 try
                 {
@@ -142,6 +142,7 @@ namespace VALNEVIK.Huxley.MigrationTool.PrmReader
                 }
                 finally
                 {
+                    m_disposed = true;
                     m_pSuperFile.Dispose();
                 }
             }
