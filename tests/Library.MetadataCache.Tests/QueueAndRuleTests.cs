@@ -108,6 +108,20 @@ namespace Library.MetadataCache.Tests
         }
 
         [Fact]
+        public void OrchestratorGoesOnWithTheNextItemAfterAnUnretryableError()
+        {
+            using (var orchestrator = new QueueProcessorOrchestrator<ILibraryChangeAction>(RetryPolicy, new Time()))
+            {
+                var processed = false;
+                orchestrator.EnqueueItem(new Owned<ILibraryChangeAction>(new PathAction("/lib/broken.myox", n => { throw new InvalidOperationException("broken"); }), new Disposer(() => { })));
+                orchestrator.EnqueueItem(new Owned<ILibraryChangeAction>(new PathAction("/lib/good.myox", n => processed = true), new Disposer(() => { })));
+                orchestrator.ProcessQueueAsync(CancellationToken.None);
+
+                Assert.True(TestLibrary.WaitFor(() => processed, 5));
+            }
+        }
+
+        [Fact]
         public void RetryPolicyRetriesIoAndDataErrorsUntilTheRetriesAreUsedUp()
         {
             Assert.True(RetryPolicy.ShouldRetry(null, new IOException()));
