@@ -4,7 +4,10 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Runtime.Remoting.Messaging;
+using System.Runtime.Remoting.Proxies;
 using VALNEVIK.Huxley.Library.Utilities;
+using VALNEVIK.Huxley.Library.Utilities.Interfaces;
 using VALNEVIK.Huxley.VersionIndependent.Utilities;
 using Xunit;
 
@@ -44,6 +47,36 @@ namespace Library.Utilities.Tests
                 DirectoryServicesService.NonStandardGroups = new List<string>();
                 Directory.Delete(root, true);
             }
+        }
+
+        /// <summary>
+        /// A file system service that only records the user list of each access rule set.
+        /// </summary>
+        private class AccessRecorder : RealProxy
+        {
+            public readonly List<string> Users = new List<string>();
+
+            public AccessRecorder() : base(typeof(IFileSystemService)) { }
+
+            public override IMessage Invoke(IMessage msg)
+            {
+                var call = (IMethodCallMessage)msg;
+                if (call.MethodName == "SetDirectorySecurity")
+                    Users.Add((string)call.Args[1] ?? "");
+                return new ReturnMessage(null, null, 0, call.LogicalCallContext, call);
+            }
+        }
+
+        [Fact]
+        public void FolderSetCreatorGivesAFolderWithoutUserListsItsParentsLists()
+        {
+            var recorder = new AccessRecorder();
+            new FolderSetCreator(null, (IFileSystemService)recorder.GetTransparentProxy()).CreateFolderSet("/lib",
+                "<FolderSet><Folder Name=\"A\" AdminFullAccessUsers=\"X\" ReadOnlyAccessUsers=\"R\">" +
+                "<Folder Name=\"B\" AdminFullAccessUsers=\"Y\" ReadOnlyAccessUsers=\"S\"/><Folder Name=\"C\"/></Folder></FolderSet>", "Z");
+
+            // Per folder: admins, full access users, read-only users.
+            Assert.Equal(new[] { "X;Z", "", "R", "Y;Z", "", "S", "X;Z", "", "R" }, recorder.Users);
         }
 
         [Fact]
