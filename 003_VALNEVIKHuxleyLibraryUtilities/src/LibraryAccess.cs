@@ -150,8 +150,7 @@ namespace VALNEVIK.Huxley.Library.Utilities
             ExceptionManager.ThrowOnFileNotInExpectedFolder(zipTargetFile, downloadFolder, "Target filename '{0}' is not located in operation folder");
             ExceptionManager.ThrowOnUnexpectedFileExtension(zipTargetFile, ".zip", "Invalid file extension for operation: '{0}'");
 
-            var repProg = _fileSystemService.CreateZippedBackupSet(fullPaths, zipTargetFile, password);
-            return repProg;
+            return _fileSystemService.CreateZippedBackupSet(fullPaths, zipTargetFile, password);
         }
 
         public void CopyCompanyFile(OperationType type, string sourceFilePath, string destFileName = null)
