@@ -22,6 +22,15 @@ namespace DataAccessLayer.Tests
 
         public void Dispose() => Directory.Delete(_folder, true);
 
+        [Fact]
+        public void Orphan_cleanup_leaves_a_file_whose_name_goes_on_with_no_guid()
+        {
+            var archive = Path.Combine(_folder, "Books_archive.mdf");
+            File.WriteAllText(archive, "");
+            VALNEVIK.Huxley.DataAccessLayer.Utilities.LocalDbTestFileManager.CleanupOrphanedIsolatedCopies(_folder, "Books");
+            Assert.True(File.Exists(archive));
+        }
+
         /// <summary>The first row of the query, its values joined by "|".</summary>
         private static string Values(DbConnection connection, string sql)
         {

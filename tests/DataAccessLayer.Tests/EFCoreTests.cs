@@ -36,6 +36,11 @@ namespace DataAccessLayer.Tests
         public int OrderId { get; set; }
     }
 
+    public class Customer : TestEntity
+    {
+        public List<Order> Orders { get; set; } = new List<Order>();
+    }
+
     /// <summary>The data context of the tests: EF Core in memory, with the entry-state and inner-context contracts PersistentTable casts to.</summary>
     public class TestContext : DbContext, IEntityEntryState, IInnerDbContext, ITrackInsertOrdering
     {
@@ -50,6 +55,7 @@ namespace DataAccessLayer.Tests
 
         public DbSet<Order> Orders { get; set; }
         public DbSet<Line> Lines { get; set; }
+        public DbSet<Customer> Customers { get; set; }
 
         public EntityEntry GetEntityEntryByTypeAndId(object entity) =>
             ChangeTracker.Entries().FirstOrDefault(e => e.Entity.GetType() == entity.GetType() && ((TestEntity)e.Entity).Id == ((TestEntity)entity).Id);
@@ -141,6 +147,37 @@ namespace DataAccessLayer.Tests
                 table.DeleteOnSubmit(new Order { Id = 1 });
                 Assert.Equal(EntityState.Deleted, inner.Entry(copy).State);
                 Assert.Equal(EntityState.Deleted, context.ChangeTracker.Entries<Order>().Single().State);
+            }
+        }
+
+        [Fact]
+        public void Attach_with_the_original_keeps_the_edits_and_marks_the_changed_members_modified()
+        {
+            using (var context = new TestContext(Guid.NewGuid().ToString()))
+            {
+                var edited = new Order { Id = 1, Name = "changed" };
+                Orders(context).Attach(edited, new Order { Id = 1, Name = "a" });
+                var entry = context.Entry(edited);
+                Assert.Equal(("changed", EntityState.Modified), (edited.Name, entry.State));
+                Assert.True(entry.Property(o => o.Name).IsModified);
+            }
+        }
+
+        [Fact]
+        public void ThenInclude_after_a_collection_typed_as_a_list_loads_the_nested_navigation()
+        {
+            var name = Guid.NewGuid().ToString();
+            using (var context = new TestContext(name))
+            {
+                context.Customers.Add(new Customer { Id = 1, Orders = { new Order { Id = 1, Lines = { new Line { Id = 10 } } } } });
+                context.SaveChanges();
+            }
+            using (var context = new TestContext(name))
+            {
+                var customers = new EFCorePersistentDataSource<Customer>(context, context.Customers, new LoadInvoker(), false);
+                var query = VALNEVIK.Huxley.DataAccessLayer.EntityFrameworkQueryableExtensions.ThenInclude(
+                    VALNEVIK.Huxley.DataAccessLayer.EntityFrameworkQueryableExtensions.Include(customers, c => c.Orders), o => o.Lines);
+                Assert.Single(query.ToList().Single().Orders.Single().Lines);
             }
         }
     }
