@@ -63,8 +63,7 @@ namespace VALNEVIK.Huxley.DataAccessLayer.LLBLGen.Repositories.Utilities
                 return joinOperand;
             }
 
-            var newJoinOperand = joinOperand.LeftJoin(relation);
-            return newJoinOperand;
+            return joinOperand.LeftJoin(relation);
         }
 
         public static IJoinOperand RightJoinIfNotNull(this IJoinOperand joinOperand, IEntityRelation relation)
@@ -74,8 +73,7 @@ namespace VALNEVIK.Huxley.DataAccessLayer.LLBLGen.Repositories.Utilities
                 return joinOperand;
             }
 
-            var newJoinOperand = joinOperand.RightJoin(relation);
-            return newJoinOperand;
+            return joinOperand.RightJoin(relation);
         }
 
         /// <summary>
