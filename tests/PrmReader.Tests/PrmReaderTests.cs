@@ -156,5 +156,6 @@ public class PrmReaderTests : IDisposable
         superFile.Dispose();
         Assert.Throws<ObjectDisposedException>(() => superFile.CompanyName);
         Assert.Throws<ObjectDisposedException>(() => superFile.GetPRMFile(eFileID.CardFileID));
+        superFile.Dispose();
     }
 }
