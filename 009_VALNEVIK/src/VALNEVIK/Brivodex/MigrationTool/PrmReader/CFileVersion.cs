@@ -41,12 +41,11 @@ namespace VALNEVIK.Brivodex.MigrationTool.PrmReader
                 // A stored value of zero yields the default DateTime, 1 January 0001, rather than
                 // a real date.
                 var dateOfCreation = new DateTime();
-                var copyOfInt = m_created;
-                if (copyOfInt != 0)
+                if (m_created != 0)
                 {
                     // Converts a Julian day number to a calendar date. For example, 2451545 gives
                     // 1 January 2000. Unlike GetDateFromJulian, no clamping is done here.
-                    var wholeDays = Math.Floor(copyOfInt + 0.5);
+                    var wholeDays = Math.Floor(m_created + 0.5);
                     var centuryCorrection = Math.Floor((wholeDays - 1867216.25) / 36524.25);
                     var adjustedDays = (((wholeDays + 1) + centuryCorrection) - Math.Floor(centuryCorrection * 0.25)) + 0x5f4;
                     var yearEstimate = Math.Floor((adjustedDays - 122.1) / 365.25);

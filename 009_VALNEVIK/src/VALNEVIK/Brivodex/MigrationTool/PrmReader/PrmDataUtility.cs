@@ -131,10 +131,9 @@ namespace VALNEVIK.Brivodex.MigrationTool.PrmReader
             DateTime? nullable = null;
             if (julianDate > 0)
             {
-                var copyOfJulianDate = (double) julianDate;
                 // This is the same conversion as CFileVersion.DateCreated, so 2451545 gives 1
                 // January 2000.
-                var wholeDays = Math.Floor(copyOfJulianDate + 0.5);
+                var wholeDays = Math.Floor(julianDate + 0.5);
                 var centuryCorrection = Math.Floor((wholeDays - 1867216.25) / 36524.25);
                 var adjustedDays = (((wholeDays + 1) + centuryCorrection) - Math.Floor(centuryCorrection * 0.25)) + 0x5f4;
                 var yearEstimate = Math.Floor((adjustedDays - 122.1) / 365.25);
