@@ -41,10 +41,9 @@ namespace VALNEVIK.Huxley.VersionIndependent.Utilities.CommandLineApplication
         public CommandLineArgumentException(string message, int? errorCode, Exception innerException)
             : base(FormatMessage(errorCode, message), innerException)
         {
-            var v = errorCode;
             // -1 is the sentinel for "no code". A caller who passes -1 explicitly cannot be told
             // apart from one who passes none.
-            ErrorCode = v.HasValue ? v.GetValueOrDefault() : -1;
+            ErrorCode = errorCode.HasValue ? errorCode.GetValueOrDefault() : -1;
         }
 
         public static void ThrowOnNullOrWhitespace(string testable, string msg)
