@@ -258,9 +258,9 @@ namespace VALNEVIK.Huxley.MigrationTool.PrmReader
         }
 
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions()]
-        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool p)
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
-            if (p)
+            if (disposing)
             {
                 try
                 {

@@ -132,9 +132,9 @@ namespace VALNEVIK.Huxley.MigrationTool.PrmReader
         }
 
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions()]
-        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool p)
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
-            if (p && !m_disposed)
+            if (disposing && !m_disposed)
             {
                 try
                 {
