@@ -128,7 +128,7 @@ namespace VALNEVIK.Brivodex.MigrationTool.PrmReader
         {
             int year;
             int month;
-            DateTime? nullable = null;
+            DateTime? date = null;
             if (julianDate > 0)
             {
                 // This is the same conversion as CFileVersion.DateCreated, so 2451545 gives 1
@@ -161,17 +161,17 @@ namespace VALNEVIK.Brivodex.MigrationTool.PrmReader
                 // later ones 31 December 9999. Only the year is tested.
                 if (year < 0x6a5)
                 {
-                    nullable = new DateTime(0x6a5, 1, 1);
-                    return nullable;
+                    date = new DateTime(0x6a5, 1, 1);
+                    return date;
                 }
                 if (year > 0x270f)
                 {
-                    nullable = new DateTime(0x270f, 12, 0x1f);
-                    return nullable;
+                    date = new DateTime(0x270f, 12, 0x1f);
+                    return date;
                 }
-                nullable = new DateTime(year, month, day);
+                date = new DateTime(year, month, day);
             }
-            return nullable;
+            return date;
         }
 
         public PrmDataUtility()
