@@ -22,9 +22,9 @@ namespace VALNEVIK.Huxley.VersionIndependent.Utilities.Registry
             _logger.Debug("RegistrySettingsService.GetHuxleyServerRegValue({0}, {1}, {2})", name, defaultData, version);
             try
             {
-                var x = GetHuxleyServerRegistryKey(version).GetValue(name, defaultData);
+                var value = GetHuxleyServerRegistryKey(version).GetValue(name, defaultData);
                 // A stored value of any registry type is returned as its ToString text.
-                return x != null ? x.ToString() : defaultData;
+                return value != null ? value.ToString() : defaultData;
             }
             catch(Exception ex)
             {

@@ -46,10 +46,10 @@ namespace VALNEVIK.Huxley.VersionIndependent.Utilities.SQL
                 #region SqlServer
                 // Only the exception itself and its direct inner exception are examined for a
                 // SqlException.
-                var sqlException1 = ex as SqlException ?? ex.InnerException as SqlException;
-                if (sqlException1 != null)
+                var sqlServerException = ex as SqlException ?? ex.InnerException as SqlException;
+                if (sqlServerException != null)
                 {
-                    switch (sqlException1.Number)
+                    switch (sqlServerException.Number)
                     {
                         case 64:
                         case 233:
