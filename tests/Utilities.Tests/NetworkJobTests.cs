@@ -77,7 +77,7 @@ namespace Utilities.Tests
 
                 var reply = client.PostAndGetResponseContent("things", "{\"a\":1}", 30);
                 Assert.Equal("POST", server.LastMethod);
-                Assert.StartsWith("posted", reply);
+                Assert.StartsWith("\"posted", reply); // the body text as sent, not parsed as JSON
 
                 Assert.ThrowsAny<Exception>(() => client.GetJson<Item>("missing"));
             }
