@@ -71,7 +71,7 @@ namespace VALNEVIK.Huxley.Utilities {
 				if (dateFilterEntry.FromDate > dateFilterEntry.ToDate) {
 					// The caller's object is adjusted and then stored by reference. Later changes
 					// the caller makes to it also change the stored entry.
-					dateFilterEntry.FromDate = new DateTime(dateFilterEntry.FromDate.Year, dateFilterEntry.FromDate.Month, 1);
+					dateFilterEntry.FromDate = new DateTime(dateFilterEntry.ToDate.Year, dateFilterEntry.ToDate.Month, 1);
 				}
 
 				_dateFilterEntry = dateFilterEntry;
