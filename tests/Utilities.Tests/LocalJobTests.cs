@@ -6,11 +6,14 @@ using System.Linq;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.Text;
+using System.Threading;
+using System.Threading.Tasks;
 using Microsoft.Win32;
 using Valnevik.IdentityModel.Clients.LiveDirectory;
 using VALNEVIK.Huxley.ServiceModel.Compression;
 using VALNEVIK.Huxley.Utilities;
 using VALNEVIK.Huxley.Utilities.Analytics;
+using VALNEVIK.Huxley.Utilities.Async;
 using VALNEVIK.Huxley.Utilities.ARLive.FeatureToggleClient;
 using VALNEVIK.Huxley.Utilities.Codecs;
 using VALNEVIK.Huxley.Utilities.Compression;
@@ -323,6 +326,31 @@ namespace Utilities.Tests
             Throttler.ResetThrottles();
             var steps = Enumerable.Range(0, 4).Select(_ => Throttler.NotifyOfStepAndReturnShouldDoTask("t", 4)).ToArray();
             Assert.Equal(new[] { false, false, false, true }, steps);
+        }
+
+        [Fact]
+        public void Date_filter_range_stays_in_order_when_one_end_passes_the_other()
+        {
+            DateFiltersStore.ClearStore();
+            DateFiltersStore.StoreToDate(new DateTime(2024, 3, 20));
+            DateFiltersStore.StoreFromDate(new DateTime(2024, 5, 10)); // after the end: the end moves to the end of May
+            Assert.Equal(new DateTime(2024, 5, 31), DateFiltersStore.GetStoredEntry().ToDate);
+            DateFiltersStore.StoreToDate(new DateTime(2024, 2, 14)); // before the start: the start moves to 1 Feb
+            Assert.Equal(new DateTime(2024, 2, 1), DateFiltersStore.GetStoredEntry().FromDate);
+            DateFiltersStore.Store(new DateFilterEntry { FromDate = new DateTime(2024, 3, 15), ToDate = new DateTime(2024, 2, 10) });
+            Assert.Equal(new DateTime(2024, 2, 1), DateFiltersStore.GetStoredEntry().FromDate);
+            DateFiltersStore.ClearStore();
+        }
+
+        [Fact]
+        public void Async_call_cancelled_through_its_token_raises_Cancelled()
+        {
+            var source = new CancellationTokenSource();
+            var cancelled = new ManualResetEventSlim();
+            var call = new TplAsyncCallFactory().Create(token => { source.Cancel(); token.ThrowIfCancellationRequested(); }, source, TaskScheduler.Default);
+            call.Cancelled += (sender, e) => cancelled.Set();
+            call.Start();
+            Assert.True(cancelled.Wait(5000));
         }
 
         [Fact]
