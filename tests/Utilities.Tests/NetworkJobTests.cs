@@ -263,5 +263,16 @@ namespace Utilities.Tests
             Assert.Equal(5, (int)created["Payload"]["Amount"]);
             Assert.Single(Broker.EventHubs["sb://local-test/invoice-paid"]);
         }
+
+        [Fact]
+        public void Single_topic_deliveries_each_send_to_their_own_event_hub()
+        {
+            var first = "topic-" + Guid.NewGuid().ToString("N");
+            var second = "topic-" + Guid.NewGuid().ToString("N");
+            new SingleTopicAzureEventHubDelivery(Namespace, first).SendBatchAsync(new[] { new EventPayload { EventId = "e1" } }).Wait();
+            new SingleTopicAzureEventHubDelivery(Namespace, second).SendBatchAsync(new[] { new EventPayload { EventId = "e2" } }).Wait();
+            Assert.Single(Broker.EventHubs["sb://local-test/" + first]);
+            Assert.Single(Broker.EventHubs["sb://local-test/" + second]);
+        }
     }
 }
