@@ -276,8 +276,7 @@
 		/// <param name="firstdayofweek">Date to set time</param>
 		public static DateTime GetEndOfWeek(this DateTime firstDayOfWeek) {
 			var lastday = firstDayOfWeek.AddDays(6);
-			var dt = new DateTime(lastday.Year, lastday.Month, lastday.Day, 23, 59, 59, 999, firstDayOfWeek.Kind);
-			return dt;
+			return new DateTime(lastday.Year, lastday.Month, lastday.Day, 23, 59, 59, 999, firstDayOfWeek.Kind);
 		}
 
 		/// <summary>
