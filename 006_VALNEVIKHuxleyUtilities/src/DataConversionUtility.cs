@@ -18,7 +18,7 @@ namespace VALNEVIK.Huxley.Utilities {
 		/// A binary value of string type.
 		/// </returns>
 		public static string ConvertToBinary(int intVal, int numBits) {
-			Bits b = new Bits((long)intVal, numBits);
+			Bits b = new Bits(intVal, numBits);
 			return b.ToString();
 		}
 		
