@@ -26,7 +26,7 @@ namespace VALNEVIK.Huxley.Utilities.AwsSqs
         private readonly string _queueUrl;
         private readonly int _maxBatchSize;
 
-        public SqsClient(IAmazonSQS sqsClient, string queueUrl, int maxBatchSize = 10)
+        public SqsClient(IAmazonSQS sqsClient, string queueUrl, int maxBatchSize = AwsSqsMaxBatchSize)
         {
             if (maxBatchSize < 1 || maxBatchSize > AwsSqsMaxBatchSize)
             {
