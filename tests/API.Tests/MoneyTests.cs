@@ -65,7 +65,7 @@ namespace API.Tests
             Assert.Equal(-2m, (a - b).Value);
             Assert.True(a.CompareTo(b) < 0);
             Assert.Throws<ArgumentException>(() => a.CompareTo(4m));
-            Assert.Throws<InvalidOperationException>(() => new FunctionalAmount[0].Sum());
+            Assert.Equal(FunctionalAmount.Zero, new FunctionalAmount[0].Sum());
         }
 
         [Fact]
