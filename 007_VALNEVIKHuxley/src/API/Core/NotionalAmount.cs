@@ -168,19 +168,19 @@ namespace VALNEVIK.Huxley.API.Core {
     public static class NotionalAmountExtensions
     {
         /// <summary>
-        /// Aggregate without a seed throws InvalidOperationException when the source is empty.
+        /// An empty aggregate is the seed, so an empty source gives an empty aggregate.
         /// </summary>
         public static NotionalAmountAggregate Sum(this IEnumerable<NotionalAmountAggregate> source)
         {
-            return source.Aggregate((x, y) => x + y);
+            return source.Aggregate(new NotionalAmountAggregate(Enumerable.Empty<NotionalAmount>()), (x, y) => x + y);
         }
 
         /// <summary>
-        /// Like the overload above, this throws on an empty source.
+        /// Like the overload above, this gives an empty aggregate for an empty source.
         /// </summary>
         public static NotionalAmountAggregate Sum<T>(this IEnumerable<T> source, Func<T, NotionalAmountAggregate> selector)
         {
-            return source.Select(selector).Aggregate((x, y) => x + y);
+            return source.Select(selector).Aggregate(new NotionalAmountAggregate(Enumerable.Empty<NotionalAmount>()), (x, y) => x + y);
         }
     }
 }
