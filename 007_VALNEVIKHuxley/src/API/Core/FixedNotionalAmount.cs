@@ -241,17 +241,17 @@ namespace VALNEVIK.Huxley.API.Core
     public static class FixedNotionalAmountExtensions
     {
         /// <summary>
-        /// Aggregate without a seed throws on an empty sequence.
+        /// An empty aggregate is the seed, so an empty sequence gives an empty aggregate.
         /// </summary>
         public static FixedNotionalAmountAggregate Sum(this IEnumerable<FixedNotionalAmountAggregate> source)
         {
-            return source.Aggregate((x, y) => x + y);
+            return source.Aggregate(new FixedNotionalAmountAggregate(Enumerable.Empty<FixedNotionalAmount>()), (x, y) => x + y);
         }
 
         public static FixedNotionalAmountAggregate Sum<T>(this IEnumerable<T> source, Func<T, FixedNotionalAmountAggregate> selector)
         {
-            // Throws on an empty source, since no seed is given.
-            return source.Select(selector).Aggregate((x, y) => x + y);
+            // Gives an empty aggregate on an empty source, since one is given as the seed.
+            return source.Select(selector).Aggregate(new FixedNotionalAmountAggregate(Enumerable.Empty<FixedNotionalAmount>()), (x, y) => x + y);
         }
     }
 }
