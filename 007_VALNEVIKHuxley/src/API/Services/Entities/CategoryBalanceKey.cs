@@ -28,13 +28,21 @@ namespace VALNEVIK.Huxley.API.Services.Entities
         }
 
         /// <summary>
-        /// Compares both ids. A null argument throws, and GetHashCode is not overridden, so equal
-        /// keys may hash apart.
+        /// Compares both ids. A null argument throws, and GetHashCode is overridden, so equal
+        /// keys hash alike.
         /// </summary>
         public bool Equals(CategoryBalanceKey otherKey)
         {
             return CategoryId == otherKey.CategoryId &&
                     AccountId == otherKey.AccountId;
+        }
+
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                return (_categoryId * 397) ^ _accountId;
+            }
         }
     }
 }
