@@ -21,12 +21,16 @@ namespace VALNEVIK.Huxley.API.Services.Entities
         }
 
         /// <summary>
-        /// A null argument throws. Without a GetHashCode override, equal keys need not share a
-        /// hash.
+        /// A null argument throws. GetHashCode is overridden, so equal keys share a hash.
         /// </summary>
         public bool Equals(CategoryCacheKey otherKey)
         {
             return CategoryId == otherKey.CategoryId;
+        }
+
+        public override int GetHashCode()
+        {
+            return _categoryId;
         }
     }
 }
