@@ -42,7 +42,7 @@ namespace VALNEVIK.Huxley.API.Services.Entities
         }
 
         /// <summary>
-        /// Equal only when all four fields match. A null argument throws, and the hash is not
+        /// Equal only when all four fields match. A null argument throws, and the hash is
         /// overridden to agree with this.
         /// </summary>
         public bool Equals(CategoryRegisterKey otherKey)
@@ -51,6 +51,19 @@ namespace VALNEVIK.Huxley.API.Services.Entities
                     AccountId == otherKey.AccountId &&
                     Year == otherKey.Year &&
                     Month == otherKey.Month;
+        }
+
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + _categoryId;
+                hash = hash * 31 + _accountId;
+                hash = hash * 31 + _year;
+                hash = hash * 31 + _month;
+                return hash;
+            }
         }
     }
 }
