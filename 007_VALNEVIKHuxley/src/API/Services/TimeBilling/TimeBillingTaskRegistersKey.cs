@@ -28,5 +28,13 @@ namespace VALNEVIK.Huxley.API.Services.TimeBilling
 		{
 			return Year == other.Year && TimeBillingTaskId == other.TimeBillingTaskId;
 		}
+
+		public override int GetHashCode()
+		{
+			unchecked
+			{
+				return (_year * 397) ^ _timeBillingTaskId;
+			}
+		}
 	}
 }
