@@ -3,8 +3,7 @@ using System;
 namespace VALNEVIK.Huxley.API.Services.Entities
 {
     /// <summary>
-    /// Cache key for an item's register figure in one month, and the one key here that overrides
-    /// GetHashCode.
+    /// Cache key for an item's register figure in one month.
     /// </summary>
     [Serializable]
     public class ItemRegisterKey : IEquatable<ItemRegisterKey>
