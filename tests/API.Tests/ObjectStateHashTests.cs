@@ -38,6 +38,16 @@ namespace API.Tests
             public string Item { get; set; }
         }
 
+        public interface IAttachment
+        {
+            byte[] Content { get; }
+        }
+
+        private class Attachment : IAttachment
+        {
+            public byte[] Content { get; set; }
+        }
+
         private static Order NewOrder()
         {
             return new Order { Id = 42, Number = "SO-1", Total = 9.5m, Lines = { new Line { Item = "Widget" } } };
@@ -74,6 +84,15 @@ namespace API.Tests
             var other = NewOrder();
             other.Parent = NewOrder();
             Assert.NotEqual(hash, ObjectStateHashProvider.CalculateHash<IOrder>(other));
+        }
+
+        [Fact]
+        public void ByteArraysHashByContent()
+        {
+            var hash = ObjectStateHashProvider.CalculateHash<IAttachment>(new Attachment { Content = new byte[] { 1, 2 } });
+
+            Assert.Equal(hash, ObjectStateHashProvider.CalculateHash<IAttachment>(new Attachment { Content = new byte[] { 1, 2 } }));
+            Assert.NotEqual(hash, ObjectStateHashProvider.CalculateHash<IAttachment>(new Attachment { Content = new byte[] { 1, 3 } }));
         }
     }
 }
