@@ -120,7 +120,7 @@ namespace VALNEVIK.Huxley.API.Core
 
         public FixedNotionalAmount Absolute()
         {
-            return new FixedNotionalAmount(Math.Abs((decimal)NotionalValue), CurrencyId, ExchangeRate);
+            return new FixedNotionalAmount(Math.Abs(NotionalValue), CurrencyId, ExchangeRate);
         }
 
         public static FixedNotionalAmount operator -(FixedNotionalAmount amount)
