@@ -54,7 +54,7 @@ namespace VALNEVIK.Huxley.API.Extensions
 		public static string GetName<T, TProperty>(this Expression<Func<T, TProperty>> expression)
 		{
 			var member = expression.GetMember();
-			return member != (MemberInfo)null 
+			return member != null 
 				? member.Name 
 				: null;
 		}
