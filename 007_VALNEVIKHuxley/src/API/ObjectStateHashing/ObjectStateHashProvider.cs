@@ -56,17 +56,17 @@ namespace VALNEVIK.Huxley.API.ObjectStateHashing
             // This is keyed on RuntimeHelpers.GetHashCode, so overridden GetHashCode or Equals on
             // model types has no effect here.
             var visited = new HashSet<int>();
-            // Despite the name this is a FIFO queue, so nodes are filled breadth-first. The
-            // written order still follows each node's Children list.
-            var stack = new Queue<Node>();
+            // A FIFO queue, so nodes are filled breadth-first. The written order still follows
+            // each node's Children list.
+            var queue = new Queue<Node>();
 
             // primer
             var graphRoot = new Node(typeof (T).Name, source, typeof (T), 0, null);
-            stack.Enqueue(graphRoot);
+            queue.Enqueue(graphRoot);
 
-            while (stack.Count > 0)
+            while (queue.Count > 0)
             {
-                var s = stack.Dequeue();
+                var s = queue.Dequeue();
                 var instance = s.Instance;
 
                 // Base case (ROI) and cycle detection.
@@ -129,7 +129,7 @@ namespace VALNEVIK.Huxley.API.ObjectStateHashing
 
                         var child = new Node("Item", kvp, type, s.Depth + 1, s);
                         s.Children.Add(child);
-                        stack.Enqueue(child);
+                        queue.Enqueue(child);
                     }
                 }
 
@@ -162,7 +162,7 @@ namespace VALNEVIK.Huxley.API.ObjectStateHashing
 
                     var child = new Node(property.Name, value, type, s.Depth + 1, s);
                     s.Children.Add(child);
-                    stack.Enqueue(child);
+                    queue.Enqueue(child);
                 }
             }
             return graphRoot;
