@@ -6,6 +6,7 @@ using VALNEVIK.Huxley.API.Enums.Payroll;
 namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 {
     // ReSharper disable once InconsistentNaming
+    [ServiceContract]
     public interface IPayEmployeeContainerService : IObjectContainerBusinessService<IPayEmployeeContainer>, IObjectContainerBusinessEventService<IPayEmployeeContainer>
     {
         /// <summary>
