@@ -10,6 +10,7 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
     /// <summary>
     /// Employee payment template service, adding payment detail updates and journal building.
     /// </summary>
+    [ServiceContract]
     public interface IPayEmployeeTemplateContainerService : IObjectContainerBusinessService<IPayEmployeeTemplateContainer>
     {
         /// <summary>
