@@ -8,6 +8,7 @@ namespace VALNEVIK.Huxley.API.Services.Core
     /// <summary>
     /// Represents a business object capable of validation.
     /// </summary>
+    [ServiceContract]
     public interface IDeletingService
     {
         /// <summary>
