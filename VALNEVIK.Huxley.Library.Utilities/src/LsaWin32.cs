@@ -229,7 +229,7 @@ namespace VALNEVIK.Huxley.Library.Utilities
 
                 if (_sid != System.IntPtr.Zero)
                 {
-                    FreeSid(_sid);
+                    Marshal.FreeHGlobal(_sid);
                 }
 
                 _disposed = true;
