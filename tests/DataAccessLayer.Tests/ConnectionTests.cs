@@ -28,6 +28,7 @@ namespace DataAccessLayer.Tests
             Assert.Equal(DatabaseType.LocalDB, localDb.DatabaseType);
             Assert.Contains("/data/Co.mdf", ((ISAPIConnection)localDb).ConnectionString);
             Assert.Equal(DatabaseType.LocalDB, new SqlExpressLocalDbDatabaseManager("/data/Co.mdf").CreateConnection("/data/Co.mdf").DatabaseType);
+            Assert.Contains("/data/Co.mdf", new SqlExpressLocalDbDatabaseManager("/data/Co.mdf").ConnectionString);
 
             var id = Guid.NewGuid();
             var cloud = new HuxleyCirrusDatabaseInformation("CLOUD:" + id).CreateConnection();

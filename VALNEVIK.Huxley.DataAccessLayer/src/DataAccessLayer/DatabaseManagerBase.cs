@@ -75,6 +75,14 @@ namespace VALNEVIK.Huxley.DataAccessLayer
         {
         }
 
+        /// <summary>
+        /// Does not support retry.
+        /// </summary>
+        protected DatabaseManagerBase(string connectionString)
+        {
+            _connectionString = connectionString;
+        }
+
         public void Backup(string databaseName, string backupFilePath, string masterKeyPassword)
         {
             throw new InvalidOperationException();

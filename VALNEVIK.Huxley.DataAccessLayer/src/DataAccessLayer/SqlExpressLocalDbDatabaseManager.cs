@@ -56,12 +56,11 @@ namespace VALNEVIK.Huxley.DataAccessLayer
         /// <summary>
         /// Builds the connection string from the file path alone; this path gives no retry action.
         /// </summary>
-        public SqlExpressLocalDbDatabaseManager(string filePath)
+        public SqlExpressLocalDbDatabaseManager(string filePath) : base(SqlExpressLocalDbFileWrapper.GetConnectionString(filePath))
         {
             _filePath = filePath;
 
-            var connectionString = SqlExpressLocalDbFileWrapper.GetConnectionString(filePath);
-            _localDbWrapper = new SqlExpressLocalDbFileWrapper(connectionString, filePath);
+            _localDbWrapper = new SqlExpressLocalDbFileWrapper(ConnectionString, filePath);
         }
 
         public override DbConnection GetNewSqlConnection()
