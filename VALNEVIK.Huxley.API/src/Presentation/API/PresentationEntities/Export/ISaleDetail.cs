@@ -191,10 +191,12 @@ namespace VALNEVIK.Huxley.Presentation.API.PresentationEntities.Export
         [ImportExport("SalePersonLastName", ProductCode.Accounting, ImportExportAttributeName.MiscSales_SalesPersonLastName)]
         [ImportExport("SalePersonLastName", ProductCode.AccountingPlus, ImportExportAttributeName.MiscSales_SalesPersonLastName)]
         [ImportExport("SalePersonLastName", ProductCode.Premier, ImportExportAttributeName.MiscSales_SalesPersonLastName)]
+        string SalePersonLastName { get; set; }
+
         [ImportExport("SalesPersonCardId", ComplianceRegion.NZ, ProductCode.Accounting, ImportExportAttributeName.MiscSales_SalesPersonCardId)]
         [ImportExport("SalesPersonCardId", ComplianceRegion.NZ, ProductCode.AccountingPlus, ImportExportAttributeName.MiscSales_SalesPersonCardId)]
         [ImportExport("SalesPersonCardId", ComplianceRegion.NZ, ProductCode.Premier, ImportExportAttributeName.MiscSales_SalesPersonCardId)]
-        string SalePersonLastName { get; set; }
+        string SalesPersonCardId { get; set; }
 
         /// <summary>
         /// Every layout except miscellaneous.
