@@ -58,6 +58,8 @@ namespace DataAccessLayer.Tests
             Assert.Equal("\"Name\" = NULL", new ColumnAssignment<Row, string>(r => r.Name, null, null).ToString());
             Assert.Equal("\"Amount\" = NULL", new ColumnAssignment<Row, decimal?>(r => r.Amount, null, null).ToString());
             Assert.Equal("\"Day\" = 0", new ColumnAssignment<Row, DayOfWeek>(r => r.Day, DayOfWeek.Sunday, null).ToString());
+            Assert.Equal("\"Day\" = 2", new ColumnAssignment<Row, DayOfWeek?>(r => r.Day, DayOfWeek.Tuesday, null).ToString());
+            Assert.Equal("\"IsActive\" = 0", new ColumnAssignment<Row, bool?>(r => r.IsActive, false, null).ToString());
             Assert.Equal("\"RecordID\" = 0", new ColumnAssignment<Row, int>(r => r.Id, 0, null).ToString());
         }
 

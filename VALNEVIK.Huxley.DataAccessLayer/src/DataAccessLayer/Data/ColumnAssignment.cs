@@ -43,7 +43,9 @@ namespace VALNEVIK.Huxley.DataAccessLayer.Data
 
         public override string ToString()
         {
-            var valueType = typeof(TColumnType);
+            // A nullable column type is formatted as its underlying type, so bool? and enum? values
+            // take the boolean and enum branches below.
+            var valueType = Nullable.GetUnderlyingType(typeof(TColumnType)) ?? typeof(TColumnType);
             // For reference and Nullable<> types, null becomes SQL NULL. A non-nullable value type
             // at its default, such as 0, is written literally.
             if (valueType.IsValueType == false || IsNullable(Value))
@@ -55,7 +57,7 @@ namespace VALNEVIK.Huxley.DataAccessLayer.Data
             }
 
             var formattedValue = "";
-            if (typeof(TColumnType).IsEnum)
+            if (valueType.IsEnum)
             {
                 // Enums are written as their numeric value in invariant culture. For example, a
                 // member with value 2 becomes "2".
