@@ -38,9 +38,11 @@ namespace DataAccessLayer.Tests
         public void QueryTranslator_writes_columns_operators_and_folded_values()
         {
             var name = "O'Neil";
-            Assert.Equal("\"RecordID\" = 5 AND \"Name\" = 'O''Neil' OR  NOT \"IsActive\" = 1",
+            Assert.Equal("(\"RecordID\" = 5 AND \"Name\" = 'O''Neil' OR  NOT (\"IsActive\" = 1))",
                 Sql(r => r.Id == 5 && r.Name == name || !(r.IsActive == true)));
-            Assert.Equal("\"Name\" IS NOT NULL AND \"Date\" >= '01/31/2020'", Sql(r => r.Name != null && r.Date >= new DateTime(2020, 1, 31, 13, 0, 0)));
+            Assert.Equal(" NOT (\"RecordID\" = 5 AND \"IsActive\" = 1)", Sql(r => !(r.Id == 5 && r.IsActive == true)));
+            Assert.Equal("(\"RecordID\" = 5 OR \"RecordID\" = 6) AND \"IsActive\" = 1", Sql(r => (r.Id == 5 || r.Id == 6) && r.IsActive == true));
+            Assert.Equal("\"Name\" IS NOT NULL AND \"Date\" >= '01/31/2020 13:00:00.000'", Sql(r => r.Name != null && r.Date >= new DateTime(2020, 1, 31, 13, 0, 0)));
             Assert.Equal("\"Day\" = 2", Sql(r => r.Day == DayOfWeek.Tuesday));
         }
 

@@ -31,9 +31,10 @@ namespace VALNEVIK.Huxley.DataAccessLayer.Expressions
             switch (u.NodeType)
             {
                 case ExpressionType.Not:
-                    // Writes NOT ahead of the operand, with no parentheses added.
-                    _sb.Append(" NOT ");
+                    // The operand is parenthesised, so NOT covers all of a compound condition.
+                    _sb.Append(" NOT (");
                     Visit(u.Operand);
+                    _sb.Append(")");
                     break;
                 case ExpressionType.Convert:
                 case ExpressionType.ConvertChecked:
@@ -49,8 +50,11 @@ namespace VALNEVIK.Huxley.DataAccessLayer.Expressions
         
         protected override Expression VisitBinary(BinaryExpression b)
         {
-            // Left operand, operator and right operand are written in that order with no grouping,
-            // so operators take SQL's own precedence.
+            // Left operand, operator and right operand are written in that order. An OR is
+            // parenthesised, so it stays one term inside an AND; otherwise operators take SQL's own
+            // precedence, which ranks AND over OR as C# does.
+            var grouped = b.NodeType == ExpressionType.Or || b.NodeType == ExpressionType.OrElse;
+            if (grouped) _sb.Append("(");
             Visit(b.Left);
             // A comparison with null is written IS [NOT] NULL: "= NULL" and "<> NULL" match no row.
             var withNull = b.Right.NodeType == ExpressionType.Constant && ((ConstantExpression)b.Right).Value == null;
@@ -87,6 +91,7 @@ namespace VALNEVIK.Huxley.DataAccessLayer.Expressions
                     throw new System.NotSupportedException(string.Format("The binary operator '{0}' is not supported", b.NodeType));
             }
             Visit(b.Right);
+            if (grouped) _sb.Append(")");
             return b;
         }
 
@@ -113,9 +118,9 @@ namespace VALNEVIK.Huxley.DataAccessLayer.Expressions
                         break;
                     case System.TypeCode.DateTime:
                         _sb.Append("'");
-                        // Formatted with the invariant culture as MM/dd/yyyy, so the current
-                        // culture does not change the text.
-                        _sb.Append(string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:MM/dd/yyyy}", c.Value));
+                        // Formatted with the invariant culture as MM/dd/yyyy HH:mm:ss.fff, so the
+                        // current culture does not change the text and the time part is kept.
+                        _sb.Append(string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:MM/dd/yyyy HH:mm:ss.fff}", c.Value));
                         _sb.Append("'");
                         break;
                     case System.TypeCode.Object:
