@@ -39,6 +39,7 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 		/// Deletes the profit split associated with the specified profit split Id.
 		/// </summary>
 		/// <param name="profitSplitId">The profit split Id.</param>
+		[OperationContract(Name = "Delete(System.Int32)")]
 		void Delete(int profitSplitId);
 	}
 
