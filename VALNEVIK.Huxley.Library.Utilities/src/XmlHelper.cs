@@ -217,12 +217,12 @@ namespace VALNEVIK.Huxley.Library.Utilities
 
             if (!foldersOnly)
             {
-                // Top-level files get the name as both name and path, with "\\" as parent path,
-                // passed through GetNewLibraryItem's argument order.
+                // Top-level files get their path under "\\", as top-level folders do, with "\\" as
+                // parent path, passed through GetNewLibraryItem's argument order.
                 libraryItems.AddRange(
                     from file in allElements.Where(t => t.Name.LocalName == FileXmlFieldName)
                                             select GetNewLibraryItem(GetNameAttribute(file), 
-                                                                    GetNameAttribute(file), 
+                                                                    Path.Combine("\\", GetNameAttribute(file)), 
                                                                     // "\\" instead of @"\" for linux
                                                                     "\\", LibraryItemType.File, GetReadonlyAttribute(file)));
             }
@@ -327,12 +327,11 @@ namespace VALNEVIK.Huxley.Library.Utilities
         /// <returns>A xml representing the list of library items</returns>   
         public static string ConvertLibraryItemsListToXml(IEnumerable<LibraryItem> libraryContentList)
         {
-            // The serializer type is List<LibraryItem>, so the argument must really be a
-            // List<LibraryItem> or Serialize throws InvalidOperationException.
+            // The serializer type is List<LibraryItem>, so any other enumerable is copied into one.
             var xmlSerializer = new XmlSerializer(typeof(List<LibraryItem>));
             using (var stringWriter = new StringWriter(new StringBuilder()))
             {
-                xmlSerializer.Serialize(stringWriter, libraryContentList);
+                xmlSerializer.Serialize(stringWriter, libraryContentList.ToList());
                 return stringWriter.ToString();
             }
         }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Xml;
 using VALNEVIK.Huxley.Library.Utilities;
@@ -20,9 +21,10 @@ namespace Library.Utilities.Tests
             Assert.Equal(new[] { "My AccountRight Files", "A", "B", "In.myox", "Top.myox" }, items.Select(i => i.Name));
             Assert.Equal(new[] { LibraryItemType.Server, LibraryItemType.Folder, LibraryItemType.Folder, LibraryItemType.File, LibraryItemType.File }, items.Select(i => i.Type).ToArray());
             Assert.True(items.Last().Readonly);
+            Assert.Equal((Path.Combine("\\", "A"), Path.Combine("\\", "Top.myox")), (items[1].Path, items.Last().Path));
             Assert.Equal(new[] { "My AccountRight Files", "A", "B" }, XmlHelper.ConvertXmlToLibraryItemsList(xml, true).Select(i => i.Name));
 
-            var back = XmlHelper.DeserializeFromXmlString<List<LibraryItem>>(XmlHelper.ConvertLibraryItemsListToXml(items));
+            var back = XmlHelper.DeserializeFromXmlString<List<LibraryItem>>(XmlHelper.ConvertLibraryItemsListToXml(items.ToArray()));
             Assert.Equal(items.Select(i => (i.Name, i.Path, i.ParentPath, i.Type, i.Readonly)), back.Select(i => (i.Name, i.Path, i.ParentPath, i.Type, i.Readonly)));
         }
 
