@@ -6,7 +6,7 @@ namespace VALNEVIK.Huxley.Library.MetadataCache.Utilities
     public interface IProcessable
     {
         /// <summary>
-        /// Gets the number of items this operation represents.
+        /// Gets the number of times this operation has been processed, counting the current attempt.
         /// </summary>
         int ProcessCount { get; }
 

@@ -125,7 +125,8 @@ namespace VALNEVIK.Huxley.VersionIndependent.Utilities.FileSystem
         }
 
         /// <summary>
-        /// Creates a disk share whose access is limited to the listed accounts. Returns the
+        /// Creates a disk share whose access is limited to the listed accounts; with none listed,
+        /// the share sets no limit of its own and the folder's own rules govern access. Returns the
         /// NetShareAdd status code, for example NERR_DuplicateShare if the name is taken.
         /// </summary>
         public static int CreateShare(string serverName, string path, string shareName, string shareDescription, string[] fullAccessUsers, string[] changeAccessUsers, string[] readAccessUsers)
