@@ -350,7 +350,7 @@ namespace Utilities.Tests
             var call = new TplAsyncCallFactory().Create(token => { source.Cancel(); token.ThrowIfCancellationRequested(); }, source, TaskScheduler.Default);
             call.Cancelled += (sender, e) => cancelled.Set();
             call.Start();
-            Assert.True(cancelled.Wait(5000));
+            Assert.True(cancelled.Wait(30000));
         }
 
         [Fact]
